@@ -1,4 +1,3 @@
-using DevExpress.Data.Filtering;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

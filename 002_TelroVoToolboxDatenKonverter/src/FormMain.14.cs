@@ -1,4 +1,3 @@
-using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -8,13 +7,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using TelroVo.Toolbox.Common;
-using TelroVo.Toolbox.Common.Formatter;
 using TelroVo.Toolbox.Common.Parameter;
 using TelroVo.Toolbox.Datenkonverter.ThirdPartyProviders;
-using TelroVo.Toolbox.DatenKonverter.Common;
-using TelroVo.Toolbox.DatenKonverter.DatenStruktur;
-using TelroVo.Toolbox.DatenKonverter.TouchedMandanten;
-using TelroVo.Toolbox.FirmenManager;
 
 namespace TelroVo.Toolbox.DatenKonverter
 {

@@ -11,7 +11,7 @@ namespace TelroVo.Toolbox.DatenKonverter
     using TelroVo.Toolbox.Common.Parameter;
     using TelroVo.Toolbox.Datenkonverter.ThirdPartyProviders;
 
-    public class FormMain : XtraForm
+    public partial class FormMain : XtraForm
     {
         #region Members
 

@@ -1,12 +1,8 @@
 using DevExpress.Utils;
-using DevExpress.Utils.Internal;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid.Drawing;
 using System;
 using System.Data;
 using System.Drawing;

@@ -1,6 +1,4 @@
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
-using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -8,12 +8,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using TelroVo.Toolbox.Common.Init;
 using TelroVo.Toolbox.Common.Parameter;
-using TelroVo.Toolbox.Datenkonverter.ThirdPartyProviders.Common.Extensions;
-using TelroVo.Toolbox.Datenkonverter.ThirdPartyProviders.ProviderParameters;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.Utils.Internal;
 using System.Windows.Forms;
 using System.Security.Policy;
 

@@ -3,7 +3,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTab;
 using System;
 using System.Collections.Generic;

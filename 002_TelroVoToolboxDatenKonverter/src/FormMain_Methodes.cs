@@ -3,7 +3,6 @@ namespace TelroVo.Toolbox.DatenKonverter
     using Common.Parameter;
     using Datenkonverter.ThirdPartyProviders;
     using DevExpress.XtraEditors;
-    using Helper;
     using System;
     using System.Data;
     using System.IO;

@@ -1,10 +1,10 @@
-namespace TelroVo.Toolbox.DatenKonverter
+namespace TelroVo.Toolbox.Datenkonverter.ThirdPartyProviders
 {
     /// <summary>
     /// Row type for the provider grid; its property names are the FieldName strings matched in
     /// Form_Options.
     /// </summary>
-    class ProviderCheckOptions
+    public class ProviderCheckOptions
     {
         public string Provider { get; set; }
         public string Klasse { get; set; }
