@@ -121,6 +121,9 @@ namespace TelroVo.Toolbox.DatenKonverter {
             this.comboBoxEdit_Fixierung.Name = "comboBoxEdit_Fixierung";
             this.comboBoxEdit_Fixierung.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.comboBoxEdit_Fixierung.Properties.Items.AddRange(new object[] {
+            "Ja", "Nein"});
+            this.comboBoxEdit_Fixierung.EditValue = "Ja";
             this.comboBoxEdit_Fixierung.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.comboBoxEdit_Fixierung.Size = new System.Drawing.Size(108, 20);
             this.comboBoxEdit_Fixierung.TabIndex = 33;
@@ -166,6 +169,9 @@ namespace TelroVo.Toolbox.DatenKonverter {
             this.comboBoxEdit_Einstellungen_Pruefen.Name = "comboBoxEdit_Einstellungen_Pruefen";
             this.comboBoxEdit_Einstellungen_Pruefen.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.comboBoxEdit_Einstellungen_Pruefen.Properties.Items.AddRange(new object[] {
+            "Ja", "Nein"});
+            this.comboBoxEdit_Einstellungen_Pruefen.EditValue = "Ja";
             this.comboBoxEdit_Einstellungen_Pruefen.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.comboBoxEdit_Einstellungen_Pruefen.Size = new System.Drawing.Size(108, 20);
             this.comboBoxEdit_Einstellungen_Pruefen.TabIndex = 21;
@@ -185,6 +191,8 @@ namespace TelroVo.Toolbox.DatenKonverter {
             this.comboBoxEdit_Belege.Name = "comboBoxEdit_Belege";
             this.comboBoxEdit_Belege.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.comboBoxEdit_Belege.Properties.Items.AddRange(new object[] {
+            "Keine", "Dateisystem", "SBA"});
             this.comboBoxEdit_Belege.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.comboBoxEdit_Belege.Size = new System.Drawing.Size(108, 20);
             this.comboBoxEdit_Belege.TabIndex = 1;
@@ -197,6 +205,9 @@ namespace TelroVo.Toolbox.DatenKonverter {
             this.comboBoxEdit_Einstellungen_Speichern.Name = "comboBoxEdit_Einstellungen_Speichern";
             this.comboBoxEdit_Einstellungen_Speichern.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.comboBoxEdit_Einstellungen_Speichern.Properties.Items.AddRange(new object[] {
+            "Automatisch", "Manuell"});
+            this.comboBoxEdit_Einstellungen_Speichern.EditValue = "Automatisch";
             this.comboBoxEdit_Einstellungen_Speichern.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.comboBoxEdit_Einstellungen_Speichern.Size = new System.Drawing.Size(108, 20);
             this.comboBoxEdit_Einstellungen_Speichern.TabIndex = 18;
@@ -217,6 +228,9 @@ namespace TelroVo.Toolbox.DatenKonverter {
             this.comboBoxEdit_Einstellungen_Aufbereitung.Name = "comboBoxEdit_Einstellungen_Aufbereitung";
             this.comboBoxEdit_Einstellungen_Aufbereitung.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.comboBoxEdit_Einstellungen_Aufbereitung.Properties.Items.AddRange(new object[] {
+            "Standard", "Verrechnungskonto"});
+            this.comboBoxEdit_Einstellungen_Aufbereitung.EditValue = "Standard";
             this.comboBoxEdit_Einstellungen_Aufbereitung.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.comboBoxEdit_Einstellungen_Aufbereitung.Size = new System.Drawing.Size(108, 20);
             this.comboBoxEdit_Einstellungen_Aufbereitung.TabIndex = 1;
@@ -247,6 +261,8 @@ namespace TelroVo.Toolbox.DatenKonverter {
             this.cbx_Einstellungen_Ausgabe_WK.Name = "cbx_Einstellungen_Ausgabe_WK";
             this.cbx_Einstellungen_Ausgabe_WK.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.cbx_Einstellungen_Ausgabe_WK.Properties.Items.AddRange(new object[] {
+            "Addison", "Akte-SBS"});
             this.cbx_Einstellungen_Ausgabe_WK.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.cbx_Einstellungen_Ausgabe_WK.Size = new System.Drawing.Size(108, 20);
             this.cbx_Einstellungen_Ausgabe_WK.TabIndex = 0;

@@ -630,6 +630,8 @@ namespace TelroVo.Toolbox.DatenKonverter
             comboBoxEdit_Skr_Versteuerung_Zeitraum.Name = "comboBoxEdit_Skr_Versteuerung_Zeitraum";
             comboBoxEdit_Skr_Versteuerung_Zeitraum.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            comboBoxEdit_Skr_Versteuerung_Zeitraum.Properties.Items.AddRange(new object[] {
+            "Monatlich", "Quartal", "Jahr", "unbekannt"});
             comboBoxEdit_Skr_Versteuerung_Zeitraum.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             comboBoxEdit_Skr_Versteuerung_Zeitraum.Size = new Size(100, 20);
             comboBoxEdit_Skr_Versteuerung_Zeitraum.TabIndex = 5;
@@ -684,6 +686,8 @@ namespace TelroVo.Toolbox.DatenKonverter
             comboBoxEdit_Skr_Versteuerung_Art.Name = "comboBoxEdit_Skr_Versteuerung_Art";
             comboBoxEdit_Skr_Versteuerung_Art.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            comboBoxEdit_Skr_Versteuerung_Art.Properties.Items.AddRange(new object[] {
+            "Soll", "Ist", "Frei", "unbekannt"});
             comboBoxEdit_Skr_Versteuerung_Art.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             comboBoxEdit_Skr_Versteuerung_Art.Size = new Size(100, 20);
             comboBoxEdit_Skr_Versteuerung_Art.TabIndex = 4;
@@ -756,6 +760,8 @@ namespace TelroVo.Toolbox.DatenKonverter
             comboBoxEdit_Skr_Skr_Standard.Name = "comboBoxEdit_Skr_Skr_Standard";
             comboBoxEdit_Skr_Skr_Standard.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            comboBoxEdit_Skr_Skr_Standard.Properties.Items.AddRange(new object[] {
+            "0", "3", "4", "13", "42", "45", "49", "51", "520", "521", "580", "581", "585", "586"});
             comboBoxEdit_Skr_Skr_Standard.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             comboBoxEdit_Skr_Skr_Standard.Size = new Size(53, 20);
             comboBoxEdit_Skr_Skr_Standard.TabIndex = 0;
@@ -851,6 +857,8 @@ namespace TelroVo.Toolbox.DatenKonverter
             comboBoxEdit_Skr_Laenge_Sachkonten.Name = "comboBoxEdit_Skr_Laenge_Sachkonten";
             comboBoxEdit_Skr_Laenge_Sachkonten.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            comboBoxEdit_Skr_Laenge_Sachkonten.Properties.Items.AddRange(new object[] {
+            "4", "5", "6", "7", "8", "9", "10", "11", "12", "13", "14", "15"});
             comboBoxEdit_Skr_Laenge_Sachkonten.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             comboBoxEdit_Skr_Laenge_Sachkonten.Size = new Size(53, 20);
             comboBoxEdit_Skr_Laenge_Sachkonten.TabIndex = 1;
@@ -899,6 +907,8 @@ namespace TelroVo.Toolbox.DatenKonverter
             comboBoxEdit_Skr_Laenge_Personen.Name = "comboBoxEdit_Skr_Laenge_Personen";
             comboBoxEdit_Skr_Laenge_Personen.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            comboBoxEdit_Skr_Laenge_Personen.Properties.Items.AddRange(new object[] {
+            "5", "6", "7", "8", "9", "10", "11", "12", "13", "14", "15", "16"});
             comboBoxEdit_Skr_Laenge_Personen.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
         }
     }

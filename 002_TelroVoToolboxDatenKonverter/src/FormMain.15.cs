@@ -92,6 +92,8 @@ namespace TelroVo.Toolbox.DatenKonverter
             this.comboBoxEdit_Mandant_Laenge_Personen.Name = "comboBoxEdit_Mandant_Laenge_Personen";
             this.comboBoxEdit_Mandant_Laenge_Personen.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.comboBoxEdit_Mandant_Laenge_Personen.Properties.Items.AddRange(new object[] {
+            "5", "6", "7", "8", "9", "10", "11", "12", "13", "14", "15", "16"});
             this.comboBoxEdit_Mandant_Laenge_Personen.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.comboBoxEdit_Mandant_Laenge_Personen.Size = new System.Drawing.Size(53, 20);
             this.comboBoxEdit_Mandant_Laenge_Personen.TabIndex = 9;
@@ -111,6 +113,8 @@ namespace TelroVo.Toolbox.DatenKonverter
             this.comboBoxEdit_Mandant_Laenge_Sachkonten.Name = "comboBoxEdit_Mandant_Laenge_Sachkonten";
             this.comboBoxEdit_Mandant_Laenge_Sachkonten.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.comboBoxEdit_Mandant_Laenge_Sachkonten.Properties.Items.AddRange(new object[] {
+            "4", "5", "6", "7", "8", "9", "10", "11", "12", "13", "14", "15"});
             this.comboBoxEdit_Mandant_Laenge_Sachkonten.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.comboBoxEdit_Mandant_Laenge_Sachkonten.Size = new System.Drawing.Size(53, 20);
             this.comboBoxEdit_Mandant_Laenge_Sachkonten.TabIndex = 8;
@@ -131,6 +135,8 @@ namespace TelroVo.Toolbox.DatenKonverter
             this.comboBoxEdit_Mandant_Skr_Alt.Name = "comboBoxEdit_Mandant_Skr_Alt";
             this.comboBoxEdit_Mandant_Skr_Alt.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.comboBoxEdit_Mandant_Skr_Alt.Properties.Items.AddRange(new object[] {
+            "0", "3", "4", "13", "42", "45", "49", "51", "520", "521", "580", "581", "585", "586"});
             this.comboBoxEdit_Mandant_Skr_Alt.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.comboBoxEdit_Mandant_Skr_Alt.Size = new System.Drawing.Size(53, 20);
             this.comboBoxEdit_Mandant_Skr_Alt.TabIndex = 7;

@@ -428,6 +428,8 @@ namespace TelroVo.Toolbox.DatenKonverter
             // 
             this.Ts_BuKr_Cbx_Logik.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
             this.Ts_BuKr_Cbx_Logik.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.Ts_BuKr_Cbx_Logik.Items.AddRange(new object[] {
+            "Addison", "Datev"});
             this.Ts_BuKr_Cbx_Logik.Name = "Ts_BuKr_Cbx_Logik";
             this.Ts_BuKr_Cbx_Logik.Size = new System.Drawing.Size(115, 23);
             this.Ts_BuKr_Cbx_Logik.SelectedIndexChanged += new System.EventHandler(this.Ts_BuKr_Cbx_Logik_SelectedIndexChanged);
@@ -770,6 +772,9 @@ namespace TelroVo.Toolbox.DatenKonverter
             this.comboBoxEdit_Dateien_Monatlich.Name = "comboBoxEdit_Dateien_Monatlich";
             this.comboBoxEdit_Dateien_Monatlich.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.comboBoxEdit_Dateien_Monatlich.Properties.Items.AddRange(new object[] {
+            "Ja", "Nein"});
+            this.comboBoxEdit_Dateien_Monatlich.EditValue = "Nein";
             this.comboBoxEdit_Dateien_Monatlich.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.comboBoxEdit_Dateien_Monatlich.Size = new System.Drawing.Size(100, 20);
             this.comboBoxEdit_Dateien_Monatlich.TabIndex = 5;

@@ -67,6 +67,7 @@ namespace TelroVo.Toolbox.DatenKonverter
         private CheckBox chk_Akte_IndividuellerAusgabepfad;
         
         Faktoren faktoren;
+        ParameterImport parameterImport;
         Kontenrahmen Kontenrahmen_Alt;
         Kontenrahmen Kontenrahmen_Neu;
         ThirdPartyProvidersImport thirdPartyProvidersImport;

@@ -17,6 +17,29 @@ namespace TelroVo.Toolbox.DatenKonverter
     public partial class FormMain : XtraForm
     {
         /// <summary>
+        /// Lädt die Parameter, setzt die Pfade und wählt die Ausgabe-Software aus env
+        /// ("addison" oder "akte"/"akte-sbs"); die Auswahl setzt das Formular wie Neuer_Import zurück.
+        /// </summary>
+        public FormMain(string env)
+        {
+            parameterImport = new ParameterImport();
+            faktoren = new Faktoren();
+            InitializeComponent();
+
+            bar_Txt_Path_Import.EditValue = parameterImport.GdpduKonverter_PathImport;
+            bar_Txt_Path_Export.EditValue = parameterImport.GdpduKonverter_PathExport;
+            cbx_Einstellungen_Ausgabe_WK.SelectedIndex = env == "akte" || env == "akte-sbs" ? 1 : 0;
+        }
+
+        /// <summary>
+        /// Schreibt den aktuellen Import- und Exportpfad in die Parameter zurück.
+        /// </summary>
+        private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            parameterImport.Speichern(bar_Txt_Path_Import.EditValue.ToString(), bar_Txt_Path_Export.EditValue.ToString());
+        }
+
+        /// <summary>
         /// Verzeichnisauswahl Export
         /// </summary>
         private void Folder_Search_Export()

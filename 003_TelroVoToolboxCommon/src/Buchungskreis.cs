@@ -1,5 +1,5 @@
-using System;
 using System.Collections.Generic;
+using System.IO;
 
 namespace TelroVo.Toolbox.Common.Parameter
 {
@@ -15,9 +15,25 @@ namespace TelroVo.Toolbox.Common.Parameter
         public int NummerNeu { get; set; }
         public string Name { get; set; }
 
+        /// <summary>
+        /// Ersetzt die Umleitung durch dtb_buchungskreise.csv (alt;neu) im Importordner, falls vorhanden, und setzt die Herkunft "Datei".
+        /// </summary>
         public static void Read_Buchungskreise_csv_File(ParameterImport parameterImport, string pfad)
         {
-            throw new NotImplementedException();
+            string datei = Path.Combine(pfad, "dtb_buchungskreise.csv");
+            if (!File.Exists(datei))
+            {
+                return;
+            }
+            Dict_Buchungskreise_Umleitung.Clear();
+            foreach (string[] zeile in CsvDatei.Lesen(datei))
+            {
+                if (zeile.Length > 1 && int.TryParse(zeile[1], out int neu) && !Dict_Buchungskreise_Umleitung.ContainsKey(zeile[0]))
+                {
+                    Dict_Buchungskreise_Umleitung.Add(zeile[0], neu);
+                }
+            }
+            parameterImport.Herkunft_Datei_Buchungskreis = "Datei";
         }
     }
 }

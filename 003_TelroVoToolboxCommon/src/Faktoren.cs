@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Globalization;
 using System.Reflection;
 
 namespace TelroVo.Toolbox.Common.Parameter
@@ -140,7 +142,9 @@ namespace TelroVo.Toolbox.Common.Parameter
         /// </summary>
         public int MonateZaehlen()
         {
-            throw new NotImplementedException();
+            DateTime beginn = DateTime.Parse(Wj_Beginn, CultureInfo.CurrentCulture);
+            DateTime ende = DateTime.Parse(Wj_Ende, CultureInfo.CurrentCulture);
+            return (ende.Year - beginn.Year) * 12 + ende.Month - beginn.Month + 1;
         }
 
         /// <summary>
@@ -148,7 +152,30 @@ namespace TelroVo.Toolbox.Common.Parameter
         /// </summary>
         public void FreieFelderWerte(string provider)
         {
-            throw new NotImplementedException();
+            string[] felder;
+            if (!FreieFelder.TryGetValue(provider, out felder))
+            {
+                felder = new[] { "", "", "", "", "" };
+            }
+            Ff1 = felder[0];
+            Ff2 = felder[1];
+            Ff3 = felder[2];
+            Ff4 = felder[3];
+            Ff5 = felder[4];
         }
+
+        /// <summary>
+        /// Inhalt der freien Buchungsfelder 1-5 je Anbieter (Schlüssel in Kleinschrift).
+        /// </summary>
+        private static readonly Dictionary<string, string[]> FreieFelder = new Dictionary<string, string[]>
+        {
+            { "datev", new[] { "Konto original", "Gegenkonto original", "BU-Schlüssel original", "Belegfeld 2", "Beleglink" } },
+            { "agenda", new[] { "Konto original", "Gegenkonto original", "Steuerschlüssel original", "Belegfeld 2", "" } },
+            { "eurodata", new[] { "Konto original", "Gegenkonto original", "Steuerschlüssel original", "", "" } },
+            { "simba", new[] { "Konto original", "Gegenkonto original", "Steuerschlüssel original", "Kostenstelle original", "" } },
+            { "aktesbs", new[] { "Konto original", "Gegenkonto original", "Steuerschlüssel original", "Buchungskreis original", "" } },
+            { "stotax", new[] { "Konto original", "Gegenkonto original", "Steuerschlüssel original", "Buchungskreis original", "" } },
+            { "lexware", new[] { "Konto original", "Gegenkonto original", "", "", "" } }
+        };
     }
 }

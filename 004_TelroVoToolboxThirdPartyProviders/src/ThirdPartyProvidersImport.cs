@@ -31,25 +31,5 @@ namespace TelroVo.Toolbox.Datenkonverter.ThirdPartyProviders
         public List<OffenerPosten> ListeOpDebitoren { get; set; } = new List<OffenerPosten>();
         public List<OffenerPosten> ListeOpKreditoren { get; set; } = new List<OffenerPosten>();
         public List<OffenerPosten> ListeOpSachkonten { get; set; } = new List<OffenerPosten>();
-
-        public IThirdPartyProvider FindThirdPartyProvider(string name, string pfad, Faktoren faktoren)
-        {
-            throw new NotImplementedException();
-        }
-
-        public bool MandantenDaten(string produkt, string pfad, Faktoren faktoren)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void Ordnerauslesen(Faktoren faktoren, Kontenrahmen kontenrahmenAlt, Kontenrahmen kontenrahmenNeu)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void Dateien_Erstellen_NEU(Faktoren faktoren, Kontenrahmen kontenrahmenAlt, Kontenrahmen kontenrahmenNeu)
-        {
-            throw new NotImplementedException();
-        }
     }
 }

@@ -3,6 +3,15 @@ using System;
 namespace TelroVo.Toolbox.Datenkonverter.ThirdPartyProviders
 {
     /// <summary>
+    /// Zeile mit einer Kontonummer, die bei der Konvertierung umgesetzt wird.
+    /// </summary>
+    public interface IKontozeile
+    {
+        string AltKonto { get; set; }
+        string KONTO { get; set; }
+    }
+
+    /// <summary>
     /// Stammdaten eines Mandanten (Tabelle Mandant).
     /// </summary>
     public class Mandant
@@ -66,7 +75,7 @@ namespace TelroVo.Toolbox.Datenkonverter.ThirdPartyProviders
     /// <summary>
     /// Debitor oder Kreditor (Tabellen Debitoren, Kreditoren).
     /// </summary>
-    public class Personenkonto
+    public class Personenkonto : IKontozeile
     {
         public bool Abgelehnt { get; set; }
         public string AltKonto { get; set; }
@@ -96,7 +105,7 @@ namespace TelroVo.Toolbox.Datenkonverter.ThirdPartyProviders
     /// <summary>
     /// Sachkonto des Kontenplans (Tabelle Sachkonten).
     /// </summary>
-    public class Sachkonto
+    public class Sachkonto : IKontozeile
     {
         public bool Abgelehnt { get; set; }
         public string AltKonto { get; set; }
@@ -164,7 +173,7 @@ namespace TelroVo.Toolbox.Datenkonverter.ThirdPartyProviders
     /// <summary>
     /// Zeile einer Saldenliste (Tabellen Salden_Sachkonten, Salden_Debitoren, Salden_Kreditoren).
     /// </summary>
-    public class Saldo
+    public class Saldo : IKontozeile
     {
         public string BuKr { get; set; }
         public string AltKonto { get; set; }
@@ -214,7 +223,7 @@ namespace TelroVo.Toolbox.Datenkonverter.ThirdPartyProviders
     /// <summary>
     /// Offener Posten (Tabellen OP_Sachkonten, OP_Debitoren, OP_Kreditoren).
     /// </summary>
-    public class OffenerPosten
+    public class OffenerPosten : IKontozeile
     {
         public bool Abgelehnt { get; set; }
         public string AltKonto { get; set; }
