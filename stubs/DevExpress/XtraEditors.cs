@@ -207,6 +207,7 @@ namespace DevExpress.XtraEditors
     public class LabelControl : Label
     {
         private LabelAutoSizeMode autoSizeMode;
+        private Color backColor;
 
         public LabelControl()
         {
@@ -221,6 +222,13 @@ namespace DevExpress.XtraEditors
         }
 
         public AppearanceObject Appearance { get; }
+
+        // Its own colour, Color.Empty until one is set, not the parent's as a Label reports.
+        public override Color BackColor
+        {
+            get { return backColor; }
+            set { backColor = value; base.BackColor = value; }
+        }
 
         public LabelAutoSizeMode AutoSizeMode
         {
