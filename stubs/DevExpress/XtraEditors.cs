@@ -222,6 +222,13 @@ namespace DevExpress.XtraEditors
 
         public AppearanceObject Appearance { get; }
 
+        // The appearance's colour: Color.Empty until one is set (Pruefen_Convert relies on it).
+        public override Color BackColor
+        {
+            get { return Appearance.BackColor; }
+            set { Appearance.BackColor = value; base.BackColor = value; }
+        }
+
         public LabelAutoSizeMode AutoSizeMode
         {
             get { return autoSizeMode; }
