@@ -207,7 +207,6 @@ namespace DevExpress.XtraEditors
     public class LabelControl : Label
     {
         private LabelAutoSizeMode autoSizeMode;
-        private Color backColor;
 
         public LabelControl()
         {
@@ -223,11 +222,11 @@ namespace DevExpress.XtraEditors
 
         public AppearanceObject Appearance { get; }
 
-        // Its own colour, Color.Empty until one is set, not the parent's as a Label reports.
+        // The appearance's colour: Color.Empty until one is set (Pruefen_Convert relies on it).
         public override Color BackColor
         {
-            get { return backColor; }
-            set { backColor = value; base.BackColor = value; }
+            get { return Appearance.BackColor; }
+            set { Appearance.BackColor = value; base.BackColor = value; }
         }
 
         public LabelAutoSizeMode AutoSizeMode
