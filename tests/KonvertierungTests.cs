@@ -108,10 +108,17 @@ public class KonvertierungTests
         Assert.Empty(ThirdPartyProvidersImport.Liste_Hinweis_Konten_Buchungen);
     }
 
+    /// <summary>
+    /// Der alte Kontenrahmen steht noch in der Grundlänge (4/5), die Konten sind 6/7-stellig geliefert.
+    /// </summary>
     [Fact]
     public void Alte_Sv_Konten_Werden_Neue_Sv_Konten()
     {
         Faktoren faktoren = Faktoren();
+        faktoren.Alt_Skr_Laenge_Sachkonten = 6;
+        faktoren.Alt_Skr_Laenge_Personenkonten = 7;
+        faktoren.Multiplikator_Sachkonten = 1;
+        faktoren.Multiplikator_Personenkonten = 1;
         faktoren.Alt_Skr_Sv_Sach = 9000;
         faktoren.Alt_Skr_Sv_Deb = 9008;
         faktoren.Alt_Skr_Sv_Kred2 = 9009;
@@ -120,9 +127,10 @@ public class KonvertierungTests
         faktoren.Neu_Skr_Sv_Kred = 990900;
 
         ThirdPartyProvidersImport import = Konvertieren(faktoren, KontenrahmenAlt(),
-            Buchungen(new[] { "9000", "1200", "01.01.2023" }, new[] { "10001", "9008", "01.01.2023" }, new[] { "70001", "9009", "01.01.2023" }));
+            Buchungen(new[] { "900000", "120000", "01.01.2023" }, new[] { "1000100", "900800", "01.01.2023" }, new[] { "7000100", "900900", "01.01.2023" }));
 
         Assert.Equal(new[] { "990000", "990800", "990900" }, new[] { import.ListeBuchung[0].KONTO, import.ListeBuchung[1].GEGENKONTO, import.ListeBuchung[2].GEGENKONTO });
+        Assert.Empty(ThirdPartyProvidersImport.Liste_Hinweis_Konten_Buchungen);
     }
 
     [Fact]

@@ -182,10 +182,35 @@ namespace TelroVo.Toolbox.Datenkonverter.ThirdPartyProviders
             private readonly HashSet<string> gebucht = new HashSet<string>();
             private readonly HashSet<string> gemeldet = new HashSet<string>();
 
+            private readonly Dictionary<long, long> svKonten = new Dictionary<long, long>();
+
             public Kontenumsetzung(Faktoren faktoren, Kontenrahmen kontenrahmenAlt)
             {
                 this.faktoren = faktoren;
                 this.kontenrahmenAlt = kontenrahmenAlt;
+                long[][] paare =
+                {
+                    new[] { faktoren.Alt_Skr_Sv_Kred2, faktoren.Neu_Skr_Sv_Kred }, new[] { faktoren.Alt_Skr_Sv_Kred, faktoren.Neu_Skr_Sv_Kred },
+                    new[] { faktoren.Alt_Skr_Sv_Deb2, faktoren.Neu_Skr_Sv_Deb }, new[] { faktoren.Alt_Skr_Sv_Deb, faktoren.Neu_Skr_Sv_Deb },
+                    new[] { faktoren.Alt_Skr_Sv_Sach2, faktoren.Neu_Skr_Sv_Sach }, new[] { faktoren.Alt_Skr_Sv_Sach, faktoren.Neu_Skr_Sv_Sach }
+                };
+                foreach (long[] paar in paare)
+                {
+                    svKonten[AufLaenge(paar[0], faktoren.Alt_Skr_Laenge_Sachkonten)] = paar[1];
+                }
+            }
+
+            /// <summary>
+            /// Bringt einen Wert des alten Kontenrahmens auf die alte Kontenlänge; er steht noch in der
+            /// Länge, mit der der Kontenrahmen gewählt wurde, wenn die Längen erst danach gesetzt wurden.
+            /// </summary>
+            private static long AufLaenge(long konto, long laenge)
+            {
+                while (konto > 0 && konto.ToString().Length < laenge)
+                {
+                    konto *= 10;
+                }
+                return konto;
             }
 
             /// <summary>
@@ -204,18 +229,9 @@ namespace TelroVo.Toolbox.Datenkonverter.ThirdPartyProviders
                     return new KontoNeu { Nummer = umgeleitet, Umgeleitet = true };
                 }
 
-                long neu = nummer * faktoren.Multiplikator_Sachkonten;
-                if (nummer == faktoren.Alt_Skr_Sv_Sach || nummer == faktoren.Alt_Skr_Sv_Sach2)
+                if (!svKonten.TryGetValue(nummer, out long neu))
                 {
-                    neu = faktoren.Neu_Skr_Sv_Sach;
-                }
-                else if (nummer == faktoren.Alt_Skr_Sv_Deb || nummer == faktoren.Alt_Skr_Sv_Deb2)
-                {
-                    neu = faktoren.Neu_Skr_Sv_Deb;
-                }
-                else if (nummer == faktoren.Alt_Skr_Sv_Kred || nummer == faktoren.Alt_Skr_Sv_Kred2)
-                {
-                    neu = faktoren.Neu_Skr_Sv_Kred;
+                    neu = nummer * faktoren.Multiplikator_Sachkonten;
                 }
 
                 return Pruefen(neu.ToString(), faktoren.Neu_Skr_Von_Sachkonten, faktoren.Neu_Skr_Bis_Sachkonten);
@@ -259,7 +275,8 @@ namespace TelroVo.Toolbox.Datenkonverter.ThirdPartyProviders
                 }
 
                 long.TryParse(alt, out long nummer);
-                return Personenkonto(alt, nummer >= kontenrahmenAlt.KreditorVon && nummer <= kontenrahmenAlt.KreditorBis);
+                return Personenkonto(alt, nummer >= AufLaenge(kontenrahmenAlt.KreditorVon, faktoren.Alt_Skr_Laenge_Personenkonten)
+                    && nummer <= AufLaenge(kontenrahmenAlt.KreditorBis, faktoren.Alt_Skr_Laenge_Personenkonten));
             }
 
             /// <summary>
