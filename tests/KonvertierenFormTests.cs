@@ -27,14 +27,7 @@ public class KonvertierenFormTests
     /// </summary>
     public KonvertierenFormTests()
     {
-        ThirdPartyProvidersImport.Liste_Hinweis_Konten_Buchungen.Clear();
-        ThirdPartyProvidersImport.Liste_Hinweis_Konten_Kontenplan.Clear();
-        ThirdPartyProvidersImport.Liste_Hinweis_Konten_Personenkonten.Clear();
-        ThirdPartyProvidersImport.Liste_Hinweis_Konten_Sachkonten.Clear();
-        Kontenrahmen.list_Umleitung_Konvertierung_Buchungen.Clear();
-        Kontenrahmen.list_Umleitung_Konvertierung_Kontenplan.Clear();
-        Kontenrahmen.list_Umleitung_Konvertierung_Personenkonten.Clear();
-        Kontenrahmen.list_Umleitung_Konvertierung_Sachkonten.Clear();
+        KonvertierungTests.ListenLeeren();
         Directory.CreateDirectory(export);
     }
 

@@ -16,6 +16,11 @@ public class KonvertierungTests
     /// </summary>
     public KonvertierungTests()
     {
+        ListenLeeren();
+    }
+
+    internal static void ListenLeeren()
+    {
         ThirdPartyProvidersImport.Liste_Hinweis_Konten_Buchungen.Clear();
         ThirdPartyProvidersImport.Liste_Hinweis_Konten_Kontenplan.Clear();
         ThirdPartyProvidersImport.Liste_Hinweis_Konten_Personenkonten.Clear();
