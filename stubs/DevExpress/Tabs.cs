@@ -99,17 +99,12 @@ namespace DevExpress.XtraTab
         }
     }
 
-    public class XtraTabControl : TabControl, ISupportInitialize
+    // Tab control whose pages a TabPageKeeper tracks, so hidden pages can come back at their place.
+    public abstract class KeeperTabControl : TabControl, ISupportInitialize
     {
-        private readonly TabPageKeeper keeper;
+        internal readonly TabPageKeeper keeper;
 
-        public XtraTabControl() { keeper = new TabPageKeeper(this); }
-
-        public XtraTabPage SelectedTabPage
-        {
-            get { return keeper.Selected as XtraTabPage; }
-            set { keeper.Selected = value; }
-        }
+        protected KeeperTabControl() { keeper = new TabPageKeeper(this); }
 
         protected override void OnControlAdded(ControlEventArgs e)
         {
@@ -119,6 +114,15 @@ namespace DevExpress.XtraTab
 
         void ISupportInitialize.BeginInit() { keeper.Initializing = true; }
         void ISupportInitialize.EndInit() { keeper.EndInit(); }
+    }
+
+    public class XtraTabControl : KeeperTabControl
+    {
+        public XtraTabPage SelectedTabPage
+        {
+            get { return keeper.Selected as XtraTabPage; }
+            set { keeper.Selected = value; }
+        }
     }
 
     public class XtraTabPage : TabPage
@@ -183,13 +187,10 @@ namespace DevExpress.XtraBars.Navigation
         public AppearanceObject Pressed { get; } = new AppearanceObject();
     }
 
-    public class TabPane : TabControl, ISupportInitialize
+    public class TabPane : KeeperTabControl
     {
-        private readonly TabPageKeeper keeper;
-
         public TabPane()
         {
-            keeper = new TabPageKeeper(this);
             Pages = new NavigationPageCollection(keeper);
         }
 
@@ -203,14 +204,5 @@ namespace DevExpress.XtraBars.Navigation
             get { return keeper.Selected as NavigationPageBase; }
             set { keeper.Selected = value; }
         }
-
-        protected override void OnControlAdded(ControlEventArgs e)
-        {
-            base.OnControlAdded(e);
-            if (e.Control is TabPage) keeper.Added((TabPage)e.Control);
-        }
-
-        void ISupportInitialize.BeginInit() { keeper.Initializing = true; }
-        void ISupportInitialize.EndInit() { keeper.EndInit(); }
     }
 }
