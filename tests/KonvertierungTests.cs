@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -175,14 +176,16 @@ public class KonvertierungTests
         faktoren.KrWechselAktiv = true;
         faktoren.Neu_Skr_Bis_Sachkonten = 899999;
         Kontenrahmen alt = KontenrahmenAlt();
-        alt.dictKrUmleitung.Add("1200", "180000");
+        string tabelle = GdpduOrdner.Schreiben("Test", new Dictionary<string, (string[], string[][])>());
+        File.WriteAllLines(Path.Combine(tabelle, "dtb_umleitung.csv"), new[] { "1200;1800", "0420;0440" });
+        alt.Get_KrUmleitung(new ParameterImport(), 3, 4, 4, 6, tabelle, "", false);
 
         ThirdPartyProvidersImport import = Konvertieren(faktoren, alt,
-            Buchungen(new[] { "9500", "1200", "15.01.2023" }, new[] { "1200", "10001", "16.01.2023" }),
+            Buchungen(new[] { "9500", "1200", "15.01.2023" }, new[] { "1200", "10001", "16.01.2023" }, new[] { "0420", "10001", "17.01.2023" }),
             Konten("Sachkonten", "1200", "9500", "9600"));
 
-        Assert.Equal("180000", import.ListeBuchung[0].GEGENKONTO);
-        Assert.Equal(new[] { ("9500", "950000", "abgelehnt"), ("1200", "180000", "umgeleitet") },
+        Assert.Equal(new[] { "180000", "44000" }, new[] { import.ListeBuchung[0].GEGENKONTO, import.ListeBuchung[2].KONTO });
+        Assert.Equal(new[] { ("9500", "950000", "abgelehnt"), ("1200", "180000", "umgeleitet"), ("0420", "44000", "umgeleitet") },
             Kontenrahmen.list_Umleitung_Konvertierung_Buchungen.Select(k => (k.Konto_Alt, k.Konto_Neu, k.Kriterium)));
         Assert.Equal(new[] { ("1200", "umgeleitet"), ("9500", "abgelehnt") },
             Kontenrahmen.list_Umleitung_Konvertierung_Kontenplan.Select(k => (k.Konto_Alt, k.Kriterium)));

@@ -223,7 +223,7 @@ namespace TelroVo.Toolbox.Datenkonverter.ThirdPartyProviders
                     return new KontoNeu { Nummer = alt, Fehler = true };
                 }
 
-                string umgeleitet = Umleitung(alt, nummer);
+                string umgeleitet = Umleitung(nummer);
                 if (umgeleitet != null)
                 {
                     return new KontoNeu { Nummer = umgeleitet, Umgeleitet = true };
@@ -343,13 +343,13 @@ namespace TelroVo.Toolbox.Datenkonverter.ThirdPartyProviders
             }
 
             /// <summary>
-            /// Sucht die Umleitung: zuerst das Konto wie geliefert, dann in der vierstelligen Grundform.
+            /// Sucht die Umleitung, deren Schlüssel ohne führende Nullen stehen: zuerst in der gelieferten Länge, dann in der vierstelligen Grundform.
             /// </summary>
-            private string Umleitung(string alt, long nummer)
+            private string Umleitung(long nummer)
             {
                 long teiler = (long)Math.Pow(10, Math.Max(0, faktoren.Alt_Skr_Laenge_Sachkonten - 4));
-                if (kontenrahmenAlt.dictKrUmleitung.TryGetValue(alt, out string neu)
-                    || (nummer % teiler == 0 && kontenrahmenAlt.dictKrUmleitung.TryGetValue((nummer / teiler).ToString("D4"), out neu)))
+                if (kontenrahmenAlt.dictKrUmleitung.TryGetValue(nummer.ToString(), out string neu)
+                    || (nummer % teiler == 0 && kontenrahmenAlt.dictKrUmleitung.TryGetValue((nummer / teiler).ToString(), out neu)))
                 {
                     return neu;
                 }
