@@ -403,7 +403,7 @@ namespace TelroVo.Toolbox.Datenkonverter.ThirdPartyProviders
 
         /// <summary>
         /// Schreibt je gefülltem Bereich eine CSV-Datei (Windows-1252, ';', Kopfzeile) in den Ausgabeordner,
-        /// bereitet die Belege auf und setzt die Zähler der Statistik.
+        /// bereitet die Belege auf und setzt die Zähler der Statistik (die Periodenfehler zählt Ordnerauslesen).
         /// </summary>
         public void Dateien_Erstellen_NEU(Faktoren faktoren, Kontenrahmen kontenrahmenAlt, Kontenrahmen kontenrahmenNeu)
         {
@@ -448,7 +448,6 @@ namespace TelroVo.Toolbox.Datenkonverter.ThirdPartyProviders
             faktoren.Anzahl_Kost1 = ListeBuchung.Count(b => !string.IsNullOrEmpty(b.KOST1));
             faktoren.Anzahl_Kost2 = ListeBuchung.Count(b => !string.IsNullOrEmpty(b.KOST2));
             faktoren.Anzahl_Saldovortraege = ListeBuchung.Count(b => svKonten.Contains(b.KONTO) || svKonten.Contains(b.GEGENKONTO));
-            faktoren.Anzahl_Buchungen_PeriodeFehler = Periodenfehler(faktoren);
             faktoren.Anzahl_Buchungskreise_Alt = Buchungskreis.listBuKrAlt?.Count ?? 0;
             faktoren.Anzahl_Buchungskreise_Neu = ListeBuchung.Select(b => b.BUCHUNGSKREIS).Where(k => !string.IsNullOrEmpty(k)).Distinct().Count();
             faktoren.Anzahl_Inventar_Stamm = ListeAnlagen.TryGetValue("Anlagen", out List<Anlage> stamm) ? stamm.Count : 0;
