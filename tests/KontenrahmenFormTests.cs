@@ -202,6 +202,10 @@ public class KontenrahmenFormTests : IDisposable
             Feld<TextEdit>(form, "textEdit_Skr_SV_Sachkonten").Text = "900100";
             Oberflaeche.Aufruf(form, "textEdit_Skr_SV_Sachkonten_Leave", null, EventArgs.Empty);
             Assert.Equal("900100", Text(form, "textEdit_Skr_SV_Sachkonten"));
+            // Ein Punkt lässt sich nicht eintippen, die Leave-Prüfungen lesen ganze Zahlen.
+            var punkt = new KeyPressEventArgs('.');
+            Oberflaeche.Aufruf(form, "TxtNummer_KeyPress", null, punkt);
+            Assert.True(punkt.Handled);
         });
 
         Assert.Equal(new[]
@@ -304,7 +308,7 @@ public class KontenrahmenFormTests : IDisposable
     public void Buchungskreise_Logik_Import_Mit_Fehlerzeile_Speichern_Und_Datei_Im_Importordner()
     {
         string andere = NeuerOrdner();
-        Schreiben(Path.Combine(andere, "bukr.csv"), "01;5", "", "02;zwei");
+        Schreiben(Path.Combine(andere, "bukr.csv"), "01;5", "", "02;zwei", "03");
 
         var dialoge = ImFenster(import, form =>
         {
@@ -320,7 +324,7 @@ public class KontenrahmenFormTests : IDisposable
             logik.SelectedItem = "Addison";
             Assert.Equal(2, ((Array)Feld<GridControl>(form, "gridControl_BuKr_Umleitung").DataSource).Length);
 
-            // Die Zeile mit "zwei" meldet sich und wird übersprungen.
+            // Die Zeilen mit "zwei" und ohne neue Nummer melden sich und werden übersprungen.
             Oberflaeche.Aufruf(form, "Buchungskreise_Import");
             Assert.Equal(new Dictionary<string, int> { { "01", 5 } }, Buchungskreis.Dict_Buchungskreise_Umleitung);
             Assert.Equal("Datei", Feld<ToolStripTextBox>(form, "Ts_Txt_Herkunft_BuKr").Text);
@@ -334,8 +338,8 @@ public class KontenrahmenFormTests : IDisposable
             Assert.Equal("Datei", Feld<ToolStripTextBox>(form, "Ts_Txt_Herkunft_BuKr").Text);
         }, f => Dateiwahl(f.Text == "Open" ? Path.Combine(andere, "bukr.csv") : null)(f));
 
-        Assert.Equal("Buchungskreis Neu: Es dürfen nur Zahlen bis zu 9 Stellen verwendet werden. Bitte korrigieren Sie die Umleitungsdatei.\r\n\r\nAlt: 02\r\n\r\nNeu: zwei",
-            Assert.Single(dialoge, d => d.StartsWith("Buchungskreis Neu")));
+        Assert.Equal(new[] { "02\r\n\r\nNeu: zwei", "03\r\n\r\nNeu: " }.Select(z => "Buchungskreis Neu: Es dürfen nur Zahlen bis zu 9 Stellen verwendet werden. Bitte korrigieren Sie die Umleitungsdatei.\r\n\r\nAlt: " + z),
+            dialoge.Where(d => d.StartsWith("Buchungskreis Neu")));
     }
 
     [Fact]

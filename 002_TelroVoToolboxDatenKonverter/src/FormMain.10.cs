@@ -204,7 +204,7 @@ namespace TelroVo.Toolbox.DatenKonverter
 				{
 					xtra_Tc_Kontenrahmen.Enabled = true;
 					// Konten-Umleitung wird geloescht, falls neuer Kontenrahmen im Alt-Bereich gewaehlt wurde
-					if(intAuswahl != Convert.ToInt32(comboBoxEdit_Mandant_Skr_Alt.EditValue) && intAuswahl != 0)
+					if(intAuswahl != Convert.ToInt32(comboBoxEdit_Skr_Skr_Standard.EditValue) && intAuswahl != 0)
 					{
 						KrUmleitung_Einlesen("","",false);
 					}

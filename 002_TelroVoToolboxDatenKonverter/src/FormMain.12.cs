@@ -174,7 +174,7 @@ public partial class FormMain : XtraForm
         textEdit_Skr_Bis_Sachkonten.Select();
         textEdit_Skr_Bis_Sachkonten.SelectAll();
       }
-      else if (result == 0L)
+      else if (result < 1L)
       {
         MessageBox.Show("Der Wert darf nicht < 1 sein. Bitte korrigieren Sie die Eingabe.", "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         faktor = Faktor_TextEdit(faktor, laenge);
@@ -330,8 +330,8 @@ public partial class FormMain : XtraForm
   private void TxtNummer_KeyPress(object sender, KeyPressEventArgs e)
   {
     // Control characters pass so that Backspace and clipboard shortcuts still work. Apart from
-    // them, only digits and '.' get through.
-    if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
+    // them, only digits get through, since every field with this filter is read as a whole number.
+    if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
     {
       e.Handled = true;
     }

@@ -330,13 +330,13 @@ namespace TelroVo.Toolbox.DatenKonverter
                     string[] Zeilen = File.ReadAllLines(f.FullName, Encoding.Default).ToList().ToArray();
                     foreach (string item in Zeilen)
                     {
-                        // Blank lines are skipped. Any other line needs at least one ';', or
-                        // reading split[1] throws IndexOutOfRangeException.
+                        // Blank lines are skipped. A line without ';' has no new number and is
+                        // reported like an invalid one.
                         if (!String.IsNullOrEmpty(item))
                         {
                             string[] split = item.Split(';');
                             string _alt = (split[0]);
-                            string _umleitung = (split[1]);
+                            string _umleitung = split.Length > 1 ? split[1] : string.Empty;
                             // A new number that is not a valid int shows one message per line and
                             // the line is skipped. The rest of the file is still read.
                             // int.TryParse rejects values above 2,147,483,647, which is why the

@@ -130,7 +130,7 @@ namespace TelroVo.Toolbox.DatenKonverter
                     textEdit_Skr_SV_Sachkonten.Select();
                     textEdit_Skr_SV_Sachkonten.SelectAll();
                 }
-                else if (result == 0)
+                else if (result < 1)
                 {
                     MessageBox.Show("Der Wert darf nicht < 1 sein. Bitte korrigieren Sie die Eingabe.", "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Faktor = Faktor_TextEdit(Faktor, Selected_Laenge_Sachkonten);
@@ -167,7 +167,7 @@ namespace TelroVo.Toolbox.DatenKonverter
                     textEdit_Skr_SV_Debitoren.Select();
                     textEdit_Skr_SV_Debitoren.SelectAll();
                 }
-                else if (result == 0)
+                else if (result < 1)
                 {
                     MessageBox.Show("Der Wert darf nicht < 1 sein. Bitte korrigieren Sie die Eingabe.", "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Faktor = Faktor_TextEdit(Faktor, Selected_Laenge_Sachkonten);
@@ -203,7 +203,7 @@ namespace TelroVo.Toolbox.DatenKonverter
                     textEdit_Skr_SV_Kreditoren.Select();
                     textEdit_Skr_SV_Kreditoren.SelectAll();
                 }
-                else if (result == 0)
+                else if (result < 1)
                 {
                     MessageBox.Show("Der Wert darf nicht < 1 sein. Bitte korrigieren Sie die Eingabe.", "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Faktor = Faktor_TextEdit(Faktor, Selected_Laenge_Sachkonten);
@@ -304,7 +304,7 @@ namespace TelroVo.Toolbox.DatenKonverter
                     textEdit_Skr_Verrechnung_Sachkonten.Select();
                     textEdit_Skr_Verrechnung_Sachkonten.SelectAll();
                 }
-                else if (result == 0)
+                else if (result < 1)
                 {
                     MessageBox.Show("Der Wert darf nicht < 1 sein. Bitte korrigieren Sie die Eingabe.", "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Faktor = Faktor_TextEdit(Faktor, Selected_Laenge_Sachkonten);
@@ -340,7 +340,7 @@ namespace TelroVo.Toolbox.DatenKonverter
                     textEdit_Skr_Verrechnung_Debitoren.Select();
                     textEdit_Skr_Verrechnung_Debitoren.SelectAll();
                 }
-                else if (result == 0)
+                else if (result < 1)
                 {
                     MessageBox.Show("Der Wert darf nicht < 1 sein. Bitte korrigieren Sie die Eingabe.", "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Faktor = Faktor_TextEdit(Faktor, Selected_Laenge_Sachkonten);
@@ -377,7 +377,7 @@ namespace TelroVo.Toolbox.DatenKonverter
                     textEdit_Skr_Verrechnung_Kreditoren.Select();
                     textEdit_Skr_Verrechnung_Kreditoren.SelectAll();
                 }
-                else if (result == 0)
+                else if (result < 1)
                 {
                     MessageBox.Show("Der Wert darf nicht < 1 sein. Bitte korrigieren Sie die Eingabe.", "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Faktor = Faktor_TextEdit(Faktor, Selected_Laenge_Sachkonten);
@@ -512,7 +512,7 @@ namespace TelroVo.Toolbox.DatenKonverter
                     textEdit_Skr_Von_Sachkonten.Select();
                     textEdit_Skr_Von_Sachkonten.SelectAll();
                 }
-                else if (result == 0)
+                else if (result < 1)
                 {
                     MessageBox.Show("Der Wert darf nicht < 1 sein. Bitte korrigieren Sie die Eingabe.", "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Faktor = Faktor_TextEdit(Faktor, Selected_Laenge_Sachkonten);
