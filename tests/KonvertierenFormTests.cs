@@ -152,6 +152,9 @@ public class KonvertierenFormTests
                 new[] { "Anzahl", "Sv", "Periode", "Kost1" }.Select(n => n + " " + Feld<LabelControl>(form, "Lbl_Statistik_Buchungen_" + n).Text)
                 .Concat(new[] { "Original", "Andere_Pdf" }.Select(n => n.Split('_').Last() + " " + Feld<LabelControl>(form, "Lbl_Statistik_Belege_" + n).Text)));
             Assert.Equal("1", Feld<LabelControl>(form, "Lbl_Statistik_Salden_Sachkonten").Text);
+            Faktoren faktoren = Feld<Faktoren>(form, "faktoren");
+            Assert.Equal(new[] { "Sachkonten", "Debitoren", "Kreditoren" }.Select(b => Feld<TextEdit>(form, "textEdit_Skr_Verrechnung_" + b).Text),
+                new[] { faktoren.Neu_Skr_Verrechnung_Op_Sachkonten, faktoren.Neu_Skr_Verrechnung_Op_Debitoren, faktoren.Neu_Skr_Verrechnung_Op_Kreditoren }.Select(k => k.ToString()));
         });
 
         Assert.Equal("Datenkonverter: Die Daten wurden unter \r\n\r\n" + export + "\r\n\r\ngespeichert.", Assert.Single(dialoge));
@@ -263,8 +266,19 @@ public class KonvertierenFormTests
         Assert.Equal(new[] { "Auswahl: Kein Bereich zum Konvertieren ausgewählt" }, ohneBereich);
         Assert.Empty(Directory.GetFileSystemEntries(export));
 
+        // Ein noch nicht vorhandener individueller Ausgabeordner wird ohne Rückfrage angelegt.
+        string individuell = Path.Combine(export, "individuell");
+        Assert.Equal(new[] { "Datenkonverter: Die Daten wurden unter \r\n\r\n" + individuell + "\r\n\r\ngespeichert." }, Konvertieren(ordner, form =>
+        {
+            Feld<BarEditItem>(form, "bar_Txt_Path_Export").EditValue = individuell;
+            Feld<CheckBox>(form, "chk_Akte_IndividuellerAusgabepfad").Checked = true;
+        }));
+        Assert.True(File.Exists(Path.Combine(individuell, "Buchungen.csv")));
+
         Konvertieren(ordner);
         File.Delete(Path.Combine(Jahresordner, "Buchungen.csv"));
+        // Auch ein Jahresordner mit Unterordner gilt als vorhanden.
+        Directory.CreateDirectory(Path.Combine(Jahresordner, "Belege"));
         foreach (DialogResult antwort in new[] { DialogResult.No, DialogResult.Yes })
         {
             var dialoge = Konvertieren(ordner, beiDialog: dialog => antwort);

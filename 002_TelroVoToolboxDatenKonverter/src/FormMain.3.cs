@@ -113,8 +113,8 @@ namespace TelroVo.Toolbox.DatenKonverter
                     {
                         // The default DATEV layout nests folders as export root, consultant
                         // number, new client number, Fibu, then year folder. The year check below
-                        // looks one level under this path.
-                        path = Path.Combine(path_keys, path_keys_berater, path_keys_mandant, path_keys_fiBu, path_keys_jahresverzeichnis);
+                        // looks for the year folder one level under the client folder.
+                        path = Path.Combine(path_keys, path_keys_berater, path_keys_mandant);
                     }    
                 }
                 else
@@ -138,11 +138,10 @@ namespace TelroVo.Toolbox.DatenKonverter
 
                 if (path_ak)
                 {
-                    // With an individual output path, the folder is used as typed.
-                    // Directory.GetFiles throws if it does not exist, because no Directory.Exists
-                    // check guards this branch. Any file or subfolder inside it counts as "not
-                    // empty".
-                    if (Directory.GetFiles(path).Length > 0 || Directory.GetDirectories(path).Length > 0)
+                    // With an individual output path, the folder is used as typed. A folder that
+                    // does not exist yet holds nothing to overwrite. Any file or subfolder inside
+                    // it counts as "not empty".
+                    if (Directory.Exists(path) && (Directory.GetFiles(path).Length > 0 || Directory.GetDirectories(path).Length > 0))
                     {
                         if (MessageBox.Show("Das Verzeichnis ist nicht leer.\r\n\r\nSollen die Daten überschrieben werden?", "Hinweis Aufbereiten", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                         {
@@ -325,9 +324,9 @@ namespace TelroVo.Toolbox.DatenKonverter
             faktoren.Neu_Skr_Bis_Debitoren = Convert.ToInt64(textEdit_Skr_Bis_Debitoren.Text);
             faktoren.Neu_Skr_Von_Kreditoren = Convert.ToInt64(textEdit_Skr_Von_Kreditoren.Text);
             faktoren.Neu_Skr_Bis_Kreditoren = Convert.ToInt64(textEdit_Skr_Bis_Kreditoren.Text);
-            faktoren.Neu_Skr_Verrechnung_Op_Debitoren = Convert.ToInt64(textEdit_Skr_Verrechnung_Sachkonten.Text);
-            faktoren.Neu_Skr_Verrechnung_Op_Kreditoren = Convert.ToInt64(textEdit_Skr_Verrechnung_Debitoren.Text);
-            faktoren.Neu_Skr_Verrechnung_Op_Sachkonten = Convert.ToInt64(textEdit_Skr_Verrechnung_Kreditoren.Text);
+            faktoren.Neu_Skr_Verrechnung_Op_Debitoren = Convert.ToInt64(textEdit_Skr_Verrechnung_Debitoren.Text);
+            faktoren.Neu_Skr_Verrechnung_Op_Kreditoren = Convert.ToInt64(textEdit_Skr_Verrechnung_Kreditoren.Text);
+            faktoren.Neu_Skr_Verrechnung_Op_Sachkonten = Convert.ToInt64(textEdit_Skr_Verrechnung_Sachkonten.Text);
             faktoren.Neu_Skr_Differenz_Sachkonten = Kontenrahmen_Neu.DifferenzenSachkonto;
             faktoren.Neu_Skr_Differenz_Debitoren = Kontenrahmen_Neu.DifferenzenDebitorenkonto;
             faktoren.Neu_Skr_Differenz_Kreditoren = Kontenrahmen_Neu.DifferenzenKreditorenkonto;
