@@ -355,13 +355,15 @@ namespace TelroVo.Toolbox.DatenKonverter
                     item.MinWidth = 60;
                     item.Caption = "Fehler";
                     if (gridView_Hinweis_Buchungen.GroupedColumns.Count == 0) item.GroupIndex = 0;
+                    // Rejected (true) sorts before false, so the check below reads it at handle 0.
+                    item.SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
                 }
             }
 
             gridView_Hinweis_Buchungen.OptionsView.ShowGroupedColumns = true;
 
-            // Same ordering rule as the redirect check: this reads the first group of the
-            // Abgelehnt grouping set in the loop above. Convert.ToBoolean turns the group value
+            // Like the redirect check, this reads the first group of the Abgelehnt grouping set in
+            // the loop above, which the descending order puts on rejected entries. Convert.ToBoolean turns the group value
             // into the rejected flag, and true aborts the run.
             if (Convert.ToBoolean(gridView_Hinweis_Buchungen.GetGroupRowValue(0)))
             {
@@ -388,7 +390,7 @@ namespace TelroVo.Toolbox.DatenKonverter
                     item.MinWidth = 60;
                     item.Caption = "Konto";
                 }
-                else if (item.FieldName.Equals("Altkonto"))
+                else if (item.FieldName.Equals("AltKonto"))
                 {
                     item.Visible = true;
                     item.MinWidth = 60;

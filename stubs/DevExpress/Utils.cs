@@ -141,4 +141,5 @@ namespace DevExpress.Utils
 namespace DevExpress.Data
 {
     public enum SummaryItemType { Count }
+    public enum ColumnSortOrder { None, Ascending, Descending }
 }

@@ -113,7 +113,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
 
     // One GridColumn per public property of the element type of the DataSource. Grouping sorts
-    // the rows by the grouped columns (ascending, stable); group rows themselves are not drawn.
+    // the rows by the grouped columns (ascending unless the column's SortOrder is Descending, stable); group rows themselves are not drawn.
     // The model (columns, their display order, the row order) changes at once; the DataGridView
     // is refilled when the application is next idle or when a member needs it, because Mono is
     // slow to add and clear many rows and a DataSource change is followed by a loop of column
@@ -198,13 +198,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             OrderRows();
         }
 
-        private void OrderRows()
+        internal void OrderRows()
         {
             IEnumerable<object> ordered = items;
             if (grouped.Count > 0)
             {
-                IOrderedEnumerable<object> sorted = items.OrderBy(grouped[0].GetValue, Comparer<object>.Default);
-                foreach (GridColumn column in grouped.Skip(1)) sorted = sorted.ThenBy(column.GetValue, Comparer<object>.Default);
+                IOrderedEnumerable<object> sorted = grouped[0].SortOrder == ColumnSortOrder.Descending
+                    ? items.OrderByDescending(grouped[0].GetValue, Comparer<object>.Default) : items.OrderBy(grouped[0].GetValue, Comparer<object>.Default);
+                foreach (GridColumn column in grouped.Skip(1))
+                    sorted = column.SortOrder == ColumnSortOrder.Descending
+                        ? sorted.ThenByDescending(column.GetValue, Comparer<object>.Default) : sorted.ThenBy(column.GetValue, Comparer<object>.Default);
                 ordered = sorted;
             }
             rows = ordered.ToList();
@@ -357,6 +360,7 @@ namespace DevExpress.XtraGrid.Columns
         private readonly GridView view;
         private readonly PropertyInfo property;
         private FixedStyle fixedStyle;
+        private ColumnSortOrder sortOrder;
 
         internal GridColumn(GridView view, PropertyInfo property)
         {
@@ -441,6 +445,13 @@ namespace DevExpress.XtraGrid.Columns
         {
             get { return view.GroupedColumns.IndexOf(this); }
             set { view.SetGroupIndex(this, value); }
+        }
+
+        // Direction in which the groups of this column are ordered.
+        public ColumnSortOrder SortOrder
+        {
+            get { return sortOrder; }
+            set { sortOrder = value; view.OrderRows(); }
         }
     }
 }
