@@ -79,6 +79,7 @@ namespace TelroVo.Toolbox.DatenKonverter
                     bar_Txt_Path_Export.EditValue = parameterImport.PathExportStandard;
                 }
             }
+            dialog.Dispose();
 
             // The tooltip is created anew on every call, so it always holds exactly one entry: the
             // path now in effect. Without a fixed width, long paths are shown in full up to 1000
@@ -139,8 +140,10 @@ namespace TelroVo.Toolbox.DatenKonverter
                 if (faktoren.Abbruch)
                 {
                     Cursor = Cursors.Default;
-                    Form_Manuell formManuell = new Form_Manuell(thirdPartyProvidersImport, faktoren, parameterImport);
-                    formManuell.ShowDialog();
+                    using (Form_Manuell formManuell = new Form_Manuell(thirdPartyProvidersImport, faktoren, parameterImport))
+                    {
+                        formManuell.ShowDialog();
+                    }
                     Neuer_Import();
                     return;
                 }
