@@ -113,7 +113,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
 
     // One GridColumn per public property of the element type of the DataSource. Grouping sorts
-    // the rows by the grouped columns (ascending unless the column's SortOrder is Descending, stable); group rows themselves are not drawn.
+    // the rows by the grouped columns (in each column's SortOrder, ascending by default, stable);
+    // group rows themselves are not drawn.
     // The model (columns, their display order, the row order) changes at once; the DataGridView
     // is refilled when the application is next idle or when a member needs it, because Mono is
     // slow to add and clear many rows and a DataSource change is followed by a loop of column
@@ -203,11 +204,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             IEnumerable<object> ordered = items;
             if (grouped.Count > 0)
             {
-                IOrderedEnumerable<object> sorted = grouped[0].SortOrder == ColumnSortOrder.Descending
-                    ? items.OrderByDescending(grouped[0].GetValue, Comparer<object>.Default) : items.OrderBy(grouped[0].GetValue, Comparer<object>.Default);
-                foreach (GridColumn column in grouped.Skip(1))
-                    sorted = column.SortOrder == ColumnSortOrder.Descending
-                        ? sorted.ThenByDescending(column.GetValue, Comparer<object>.Default) : sorted.ThenBy(column.GetValue, Comparer<object>.Default);
+                IOrderedEnumerable<object> sorted = items.OrderBy(grouped[0].GetValue, grouped[0].Comparer);
+                foreach (GridColumn column in grouped.Skip(1)) sorted = sorted.ThenBy(column.GetValue, column.Comparer);
                 ordered = sorted;
             }
             rows = ordered.ToList();
@@ -390,6 +388,10 @@ namespace DevExpress.XtraGrid.Columns
         internal DataGridViewColumn Column { get; }
 
         internal object GetValue(object row) { return property.GetValue(row, null); }
+
+        // Orders the values of this column as its SortOrder asks.
+        internal IComparer<object> Comparer => sortOrder == ColumnSortOrder.Descending
+            ? Comparer<object>.Create((a, b) => Comparer<object>.Default.Compare(b, a)) : Comparer<object>.Default;
 
         public string FieldName { get { return property.Name; } }
         public OptionsColumn OptionsColumn { get; }
