@@ -90,7 +90,6 @@ namespace TelroVo.Toolbox.DatenKonverter
                 string path_keys = string.Empty;
                 string path_keys_berater = string.Empty;
                 string path_keys_mandant = string.Empty;
-                string path_keys_fiBu = string.Empty;
                 string path_keys_jahresverzeichnis = string.Empty;
                 bool path_ak = chk_Akte_IndividuellerAusgabepfad.Checked;
                 // The provider comparison ignores case, because the text is lowered first.
@@ -99,7 +98,6 @@ namespace TelroVo.Toolbox.DatenKonverter
                     path_keys = bar_Txt_Path_Export.EditValue.ToString();
                     path_keys_berater = thirdPartyProvidersImport.ListeStammMandanten.FirstOrDefault().Beraternummer;
                     path_keys_mandant = textEdit_Mandant_Nummer_Neu.Text;
-                    path_keys_fiBu = "Fibu";
                     // The year folder name is the start date's short date string with the dots
                     // removed. Under a German culture, day, month and year digits are joined with
                     // nothing between them. The result depends on the current culture's date
