@@ -234,7 +234,7 @@ public class KontenrahmenFormTests : IDisposable
             Assert.Equal("1300", Assert.Single(Kontenrahmen.list_Umleitung_Vorabpruefung).Konto_Alt);
 
             File.Delete(Path.Combine(import, "dtb_umleitung.csv"));
-            Klick(form, "Ts_KrWechsel_Btn_Safe_Click");
+            Klick(form, "Ts_KrWechsel_Btn_Save_Click");
             Assert.Equal(new[] { "1200;1800", "1300;12000" }, File.ReadAllLines(Path.Combine(import, "dtb_umleitung.csv"), Ansi));
         }, f =>
         {
@@ -271,7 +271,7 @@ public class KontenrahmenFormTests : IDisposable
             Assert.Equal("Standard", Feld<ToolStripTextBox>(form, "Ts_Txt_Herkunft_Skipkonten").Text);
             Assert.Equal(new[] { "9000", "9008", "9009", "9090" }, ((KeyValuePair<string, int>[])Feld<GridControl>(form, "gridControl_Skipkonten").DataSource).Select(p => p.Key));
 
-            Klick(form, "Ts_Skip_Btn_Safe_Click");
+            Klick(form, "Ts_Skip_Btn_Save_Click");
             Assert.Equal(new[] { "9000", "9008", "9009", "9090" }, File.ReadAllLines(Path.Combine(import, "dtb_skipkonten.csv"), Ansi));
         });
 
@@ -329,7 +329,7 @@ public class KontenrahmenFormTests : IDisposable
             Assert.Equal(new Dictionary<string, int> { { "01", 5 } }, Buchungskreis.Dict_Buchungskreise_Umleitung);
             Assert.Equal("Datei", Feld<ToolStripTextBox>(form, "Ts_Txt_Herkunft_BuKr").Text);
 
-            Klick(form, "Ts_BuKr_Btn_Safe_Click");
+            Klick(form, "Ts_BuKr_Btn_Save_Click");
             Assert.Equal(new[] { "01;3", "02;2" }, File.ReadAllLines(Path.Combine(import, "dtb_buchungskreise.csv"), Ansi));
 
             // Beim nächsten Import gilt die Datei im Importordner.
@@ -372,7 +372,7 @@ public class KontenrahmenFormTests : IDisposable
 
             Oberflaeche.Aufruf(form, "Statistik");
             Assert.Equal(new[] { "Konto original", "Gegenkonto original", "BU-Schlüssel original", "Belegfeld 2", "Beleglink" },
-                Enumerable.Range(1, 5).Select(i => Feld<LabelControl>(form, "Lbl_Statiktik_FF" + i).Text));
+                Enumerable.Range(1, 5).Select(i => Feld<LabelControl>(form, "Lbl_Statistik_FF" + i).Text));
         });
     }
 

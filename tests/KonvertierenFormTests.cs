@@ -177,7 +177,7 @@ public class KonvertierenFormTests
         var dialoge = Konvertieren(Ordner("Lexware buchhalter"), form => Feld<ComboBoxEdit>(form, "comboBoxEdit_Einstellungen_Speichern").SelectedIndex = 1, form =>
         {
             vorher = Directory.Exists(jahresordner);
-            Oberflaeche.Aufruf(form, "bar_Btn_Safe_ItemClick", null, null);
+            Oberflaeche.Aufruf(form, "bar_Btn_Save_ItemClick", null, null);
         });
 
         Assert.False(vorher);

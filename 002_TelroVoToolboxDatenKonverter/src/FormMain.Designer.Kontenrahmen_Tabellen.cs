@@ -50,7 +50,7 @@ namespace TelroVo.Toolbox.DatenKonverter
             this.Tstrip_KrWechsel.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.Ts_KrWechsel_Btn_Folder_Open,
             this.toolStripSeparator4,
-            this.Ts_KrWechsel_Btn_Safe,
+            this.Ts_KrWechsel_Btn_Save,
             this.toolStripSeparator5,
             this.Ts_KrWechsel_Btn_Delete,
             this.toolStripSeparator6,
@@ -77,15 +77,15 @@ namespace TelroVo.Toolbox.DatenKonverter
             this.toolStripSeparator4.Name = "toolStripSeparator4";
             this.toolStripSeparator4.Size = new System.Drawing.Size(6, 23);
             // 
-            // Ts_KrWechsel_Btn_Safe
+            // Ts_KrWechsel_Btn_Save
             // 
-            this.Ts_KrWechsel_Btn_Safe.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.Ts_KrWechsel_Btn_Safe.Image = ((System.Drawing.Image)(resources.GetObject("Ts_KrWechsel_Btn_Safe.Image")));
-            this.Ts_KrWechsel_Btn_Safe.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.Ts_KrWechsel_Btn_Safe.Name = "Ts_KrWechsel_Btn_Safe";
-            this.Ts_KrWechsel_Btn_Safe.Size = new System.Drawing.Size(23, 20);
-            this.Ts_KrWechsel_Btn_Safe.Text = "Umleitung speichern";
-            this.Ts_KrWechsel_Btn_Safe.Click += new System.EventHandler(this.Ts_KrWechsel_Btn_Safe_Click);
+            this.Ts_KrWechsel_Btn_Save.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.Ts_KrWechsel_Btn_Save.Image = ((System.Drawing.Image)(resources.GetObject("Ts_KrWechsel_Btn_Save.Image")));
+            this.Ts_KrWechsel_Btn_Save.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Ts_KrWechsel_Btn_Save.Name = "Ts_KrWechsel_Btn_Save";
+            this.Ts_KrWechsel_Btn_Save.Size = new System.Drawing.Size(23, 20);
+            this.Ts_KrWechsel_Btn_Save.Text = "Umleitung speichern";
+            this.Ts_KrWechsel_Btn_Save.Click += new System.EventHandler(this.Ts_KrWechsel_Btn_Save_Click);
             // 
             // toolStripSeparator5
             // 
@@ -193,7 +193,7 @@ namespace TelroVo.Toolbox.DatenKonverter
             this.Tstrip_SSL.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.Ts_SSL_Btn_Folder_Open,
             this.toolStripSeparator13,
-            this.Ts_SSL_Btn_Safe,
+            this.Ts_SSL_Btn_Save,
             this.toolStripSeparator14,
             this.Ts_SSL_Btn_Delete,
             this.toolStripSeparator15,
@@ -221,15 +221,15 @@ namespace TelroVo.Toolbox.DatenKonverter
             this.toolStripSeparator13.Name = "toolStripSeparator13";
             this.toolStripSeparator13.Size = new System.Drawing.Size(6, 23);
             // 
-            // Ts_SSL_Btn_Safe
+            // Ts_SSL_Btn_Save
             // 
-            this.Ts_SSL_Btn_Safe.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.Ts_SSL_Btn_Safe.Image = ((System.Drawing.Image)(resources.GetObject("Ts_SSL_Btn_Safe.Image")));
-            this.Ts_SSL_Btn_Safe.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.Ts_SSL_Btn_Safe.Name = "Ts_SSL_Btn_Safe";
-            this.Ts_SSL_Btn_Safe.Size = new System.Drawing.Size(23, 20);
-            this.Ts_SSL_Btn_Safe.Text = "Umleitung speichern";
-            this.Ts_SSL_Btn_Safe.Click += new System.EventHandler(this.Ts_SSL_Btn_Safe_Click);
+            this.Ts_SSL_Btn_Save.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.Ts_SSL_Btn_Save.Image = ((System.Drawing.Image)(resources.GetObject("Ts_SSL_Btn_Save.Image")));
+            this.Ts_SSL_Btn_Save.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Ts_SSL_Btn_Save.Name = "Ts_SSL_Btn_Save";
+            this.Ts_SSL_Btn_Save.Size = new System.Drawing.Size(23, 20);
+            this.Ts_SSL_Btn_Save.Text = "Umleitung speichern";
+            this.Ts_SSL_Btn_Save.Click += new System.EventHandler(this.Ts_SSL_Btn_Save_Click);
             // 
             // toolStripSeparator14
             // 
@@ -337,7 +337,7 @@ namespace TelroVo.Toolbox.DatenKonverter
             this.Tstrip_Buchungskreise.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.Ts_BuKr_Btn_Folder_Open,
             this.toolStripSeparator1,
-            this.Ts_BuKr_Btn_Safe,
+            this.Ts_BuKr_Btn_Save,
             this.toolStripSeparator2,
             this.Ts_BuKr_Btn_Delete,
             this.toolStripSeparator3,
@@ -368,15 +368,15 @@ namespace TelroVo.Toolbox.DatenKonverter
             this.toolStripSeparator1.Name = "toolStripSeparator1";
             this.toolStripSeparator1.Size = new System.Drawing.Size(6, 23);
             // 
-            // Ts_BuKr_Btn_Safe
+            // Ts_BuKr_Btn_Save
             // 
-            this.Ts_BuKr_Btn_Safe.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.Ts_BuKr_Btn_Safe.Image = ((System.Drawing.Image)(resources.GetObject("Ts_BuKr_Btn_Safe.Image")));
-            this.Ts_BuKr_Btn_Safe.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.Ts_BuKr_Btn_Safe.Name = "Ts_BuKr_Btn_Safe";
-            this.Ts_BuKr_Btn_Safe.Size = new System.Drawing.Size(23, 20);
-            this.Ts_BuKr_Btn_Safe.Text = "Umleitung speichern";
-            this.Ts_BuKr_Btn_Safe.Click += new System.EventHandler(this.Ts_BuKr_Btn_Safe_Click);
+            this.Ts_BuKr_Btn_Save.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.Ts_BuKr_Btn_Save.Image = ((System.Drawing.Image)(resources.GetObject("Ts_BuKr_Btn_Save.Image")));
+            this.Ts_BuKr_Btn_Save.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Ts_BuKr_Btn_Save.Name = "Ts_BuKr_Btn_Save";
+            this.Ts_BuKr_Btn_Save.Size = new System.Drawing.Size(23, 20);
+            this.Ts_BuKr_Btn_Save.Text = "Umleitung speichern";
+            this.Ts_BuKr_Btn_Save.Click += new System.EventHandler(this.Ts_BuKr_Btn_Save_Click);
             // 
             // toolStripSeparator2
             // 
@@ -619,7 +619,7 @@ namespace TelroVo.Toolbox.DatenKonverter
             this.Tstrip_Skip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.Ts_Skip_Btn_Folder_Open,
             this.toolStripSeparator7,
-            this.Ts_Skip_Btn_Safe,
+            this.Ts_Skip_Btn_Save,
             this.toolStripSeparator8,
             this.Ts_Skip_Btn_Delete,
             this.toolStripSeparator9,
@@ -647,15 +647,15 @@ namespace TelroVo.Toolbox.DatenKonverter
             this.toolStripSeparator7.Name = "toolStripSeparator7";
             this.toolStripSeparator7.Size = new System.Drawing.Size(6, 23);
             // 
-            // Ts_Skip_Btn_Safe
+            // Ts_Skip_Btn_Save
             // 
-            this.Ts_Skip_Btn_Safe.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.Ts_Skip_Btn_Safe.Image = ((System.Drawing.Image)(resources.GetObject("Ts_Skip_Btn_Safe.Image")));
-            this.Ts_Skip_Btn_Safe.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.Ts_Skip_Btn_Safe.Name = "Ts_Skip_Btn_Safe";
-            this.Ts_Skip_Btn_Safe.Size = new System.Drawing.Size(23, 20);
-            this.Ts_Skip_Btn_Safe.Text = "Skipkonten speichern";
-            this.Ts_Skip_Btn_Safe.Click += new System.EventHandler(this.Ts_Skip_Btn_Safe_Click);
+            this.Ts_Skip_Btn_Save.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.Ts_Skip_Btn_Save.Image = ((System.Drawing.Image)(resources.GetObject("Ts_Skip_Btn_Save.Image")));
+            this.Ts_Skip_Btn_Save.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Ts_Skip_Btn_Save.Name = "Ts_Skip_Btn_Save";
+            this.Ts_Skip_Btn_Save.Size = new System.Drawing.Size(23, 20);
+            this.Ts_Skip_Btn_Save.Text = "Skipkonten speichern";
+            this.Ts_Skip_Btn_Save.Click += new System.EventHandler(this.Ts_Skip_Btn_Save_Click);
             // 
             // toolStripSeparator8
             // 

@@ -289,11 +289,11 @@ namespace TelroVo.Toolbox.DatenKonverter
             // groupControl3
             //
 
-            groupControl3.Controls.Add(Lbl_Statiktik_FF5);
-            groupControl3.Controls.Add(Lbl_Statiktik_FF1);
-            groupControl3.Controls.Add(Lbl_Statiktik_FF3);
-            groupControl3.Controls.Add(Lbl_Statiktik_FF4);
-            groupControl3.Controls.Add(Lbl_Statiktik_FF2);
+            groupControl3.Controls.Add(Lbl_Statistik_FF5);
+            groupControl3.Controls.Add(Lbl_Statistik_FF1);
+            groupControl3.Controls.Add(Lbl_Statistik_FF3);
+            groupControl3.Controls.Add(Lbl_Statistik_FF4);
+            groupControl3.Controls.Add(Lbl_Statistik_FF2);
             groupControl3.GroupStyle = DevExpress.Utils.GroupStyle.Light;
             groupControl3.Location = new System.Drawing.Point(3, 4);
             groupControl3.Name = "groupControl3";
@@ -302,54 +302,54 @@ namespace TelroVo.Toolbox.DatenKonverter
             groupControl3.TabIndex = 6;
 
             //
-            // Lbl_Statiktik_FF5
+            // Lbl_Statistik_FF5
             //
 
-            Lbl_Statiktik_FF5.Location = new System.Drawing.Point(16, 134);
-            Lbl_Statiktik_FF5.Name = "Lbl_Statiktik_FF5";
-            Lbl_Statiktik_FF5.Size = new System.Drawing.Size(24, 13);
-            Lbl_Statiktik_FF5.TabIndex = 70;
-            Lbl_Statiktik_FF5.Text = "Wert";
+            Lbl_Statistik_FF5.Location = new System.Drawing.Point(16, 134);
+            Lbl_Statistik_FF5.Name = "Lbl_Statistik_FF5";
+            Lbl_Statistik_FF5.Size = new System.Drawing.Size(24, 13);
+            Lbl_Statistik_FF5.TabIndex = 70;
+            Lbl_Statistik_FF5.Text = "Wert";
 
             //
-            // Lbl_Statiktik_FF1
+            // Lbl_Statistik_FF1
             //
 
-            Lbl_Statiktik_FF1.Location = new System.Drawing.Point(16, 18);
-            Lbl_Statiktik_FF1.Name = "Lbl_Statiktik_FF1";
-            Lbl_Statiktik_FF1.Size = new System.Drawing.Size(24, 13);
-            Lbl_Statiktik_FF1.TabIndex = 66;
-            Lbl_Statiktik_FF1.Text = "Wert";
+            Lbl_Statistik_FF1.Location = new System.Drawing.Point(16, 18);
+            Lbl_Statistik_FF1.Name = "Lbl_Statistik_FF1";
+            Lbl_Statistik_FF1.Size = new System.Drawing.Size(24, 13);
+            Lbl_Statistik_FF1.TabIndex = 66;
+            Lbl_Statistik_FF1.Text = "Wert";
 
             //
-            // Lbl_Statiktik_FF3
+            // Lbl_Statistik_FF3
             //
 
-            Lbl_Statiktik_FF3.Location = new System.Drawing.Point(16, 76);
-            Lbl_Statiktik_FF3.Name = "Lbl_Statiktik_FF3";
-            Lbl_Statiktik_FF3.Size = new System.Drawing.Size(24, 13);
-            Lbl_Statiktik_FF3.TabIndex = 68;
-            Lbl_Statiktik_FF3.Text = "Wert";
+            Lbl_Statistik_FF3.Location = new System.Drawing.Point(16, 76);
+            Lbl_Statistik_FF3.Name = "Lbl_Statistik_FF3";
+            Lbl_Statistik_FF3.Size = new System.Drawing.Size(24, 13);
+            Lbl_Statistik_FF3.TabIndex = 68;
+            Lbl_Statistik_FF3.Text = "Wert";
 
             //
-            // Lbl_Statiktik_FF4
+            // Lbl_Statistik_FF4
             //
 
-            Lbl_Statiktik_FF4.Location = new System.Drawing.Point(16, 105);
-            Lbl_Statiktik_FF4.Name = "Lbl_Statiktik_FF4";
-            Lbl_Statiktik_FF4.Size = new System.Drawing.Size(24, 13);
-            Lbl_Statiktik_FF4.TabIndex = 69;
-            Lbl_Statiktik_FF4.Text = "Wert";
+            Lbl_Statistik_FF4.Location = new System.Drawing.Point(16, 105);
+            Lbl_Statistik_FF4.Name = "Lbl_Statistik_FF4";
+            Lbl_Statistik_FF4.Size = new System.Drawing.Size(24, 13);
+            Lbl_Statistik_FF4.TabIndex = 69;
+            Lbl_Statistik_FF4.Text = "Wert";
 
             //
-            // Lbl_Statiktik_FF2
+            // Lbl_Statistik_FF2
             //
 
-            Lbl_Statiktik_FF2.Location = new System.Drawing.Point(16, 47);
-            Lbl_Statiktik_FF2.Name = "Lbl_Statiktik_FF2";
-            Lbl_Statiktik_FF2.Size = new System.Drawing.Size(24, 13);
-            Lbl_Statiktik_FF2.TabIndex = 67;
-            Lbl_Statiktik_FF2.Text = "Wert";
+            Lbl_Statistik_FF2.Location = new System.Drawing.Point(16, 47);
+            Lbl_Statistik_FF2.Name = "Lbl_Statistik_FF2";
+            Lbl_Statistik_FF2.Size = new System.Drawing.Size(24, 13);
+            Lbl_Statistik_FF2.TabIndex = 67;
+            Lbl_Statistik_FF2.Text = "Wert";
 
             //
             // groupControl_Kontenrahmen

@@ -19,7 +19,7 @@ namespace TelroVo.Toolbox.DatenKonverter
             this.barManager_Main = new DevExpress.XtraBars.BarManager(this.components);
             this.bar1 = new DevExpress.XtraBars.Bar();
             this.bar_Btn_New = new DevExpress.XtraBars.BarButtonItem();
-            this.bar_Btn_Safe = new DevExpress.XtraBars.BarButtonItem();
+            this.bar_Btn_Save = new DevExpress.XtraBars.BarButtonItem();
             this.bar_Btn_Option = new DevExpress.XtraBars.BarButtonItem();
             this.bar_Static_Path_Import = new DevExpress.XtraBars.BarStaticItem();
             this.bar_Txt_Path_Import = new DevExpress.XtraBars.BarEditItem();
@@ -133,11 +133,11 @@ namespace TelroVo.Toolbox.DatenKonverter
             this.labelControl50 = new DevExpress.XtraEditors.LabelControl();
             this.Tp_Statistik_FreieFelder = new DevExpress.XtraTab.XtraTabPage();
             this.groupControl3 = new DevExpress.XtraEditors.GroupControl();
-            this.Lbl_Statiktik_FF5 = new DevExpress.XtraEditors.LabelControl();
-            this.Lbl_Statiktik_FF1 = new DevExpress.XtraEditors.LabelControl();
-            this.Lbl_Statiktik_FF3 = new DevExpress.XtraEditors.LabelControl();
-            this.Lbl_Statiktik_FF4 = new DevExpress.XtraEditors.LabelControl();
-            this.Lbl_Statiktik_FF2 = new DevExpress.XtraEditors.LabelControl();
+            this.Lbl_Statistik_FF5 = new DevExpress.XtraEditors.LabelControl();
+            this.Lbl_Statistik_FF1 = new DevExpress.XtraEditors.LabelControl();
+            this.Lbl_Statistik_FF3 = new DevExpress.XtraEditors.LabelControl();
+            this.Lbl_Statistik_FF4 = new DevExpress.XtraEditors.LabelControl();
+            this.Lbl_Statistik_FF2 = new DevExpress.XtraEditors.LabelControl();
             this.groupControl_Kontenrahmen = new DevExpress.XtraEditors.GroupControl();
             this.xtra_Tc_Kontenrahmen = new DevExpress.XtraTab.XtraTabControl();
             this.Tp_Kontenrahmen_Skr = new DevExpress.XtraTab.XtraTabPage();
@@ -188,7 +188,7 @@ namespace TelroVo.Toolbox.DatenKonverter
             this.Tstrip_KrWechsel = new System.Windows.Forms.ToolStrip();
             this.Ts_KrWechsel_Btn_Folder_Open = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
-            this.Ts_KrWechsel_Btn_Safe = new System.Windows.Forms.ToolStripButton();
+            this.Ts_KrWechsel_Btn_Save = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
             this.Ts_KrWechsel_Btn_Delete = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
@@ -204,7 +204,7 @@ namespace TelroVo.Toolbox.DatenKonverter
             this.Tstrip_SSL = new System.Windows.Forms.ToolStrip();
             this.Ts_SSL_Btn_Folder_Open = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator13 = new System.Windows.Forms.ToolStripSeparator();
-            this.Ts_SSL_Btn_Safe = new System.Windows.Forms.ToolStripButton();
+            this.Ts_SSL_Btn_Save = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator14 = new System.Windows.Forms.ToolStripSeparator();
             this.Ts_SSL_Btn_Delete = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator15 = new System.Windows.Forms.ToolStripSeparator();
@@ -220,7 +220,7 @@ namespace TelroVo.Toolbox.DatenKonverter
             this.Tstrip_Buchungskreise = new System.Windows.Forms.ToolStrip();
             this.Ts_BuKr_Btn_Folder_Open = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.Ts_BuKr_Btn_Safe = new System.Windows.Forms.ToolStripButton();
+            this.Ts_BuKr_Btn_Save = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.Ts_BuKr_Btn_Delete = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
@@ -252,7 +252,7 @@ namespace TelroVo.Toolbox.DatenKonverter
             this.Tstrip_Skip = new System.Windows.Forms.ToolStrip();
             this.Ts_Skip_Btn_Folder_Open = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
-            this.Ts_Skip_Btn_Safe = new System.Windows.Forms.ToolStripButton();
+            this.Ts_Skip_Btn_Save = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator8 = new System.Windows.Forms.ToolStripSeparator();
             this.Ts_Skip_Btn_Delete = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator9 = new System.Windows.Forms.ToolStripSeparator();
@@ -539,7 +539,7 @@ namespace TelroVo.Toolbox.DatenKonverter
             this.barManager_Main.Form = this;
             this.barManager_Main.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
             this.bar_Btn_New,
-            this.bar_Btn_Safe,
+            this.bar_Btn_Save,
             this.bar_Static_Path_Import,
             this.bar_Txt_Path_Import,
             this.bar_Btn_Folder_Import_Search,
@@ -570,7 +570,7 @@ namespace TelroVo.Toolbox.DatenKonverter
             this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
             this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.bar_Btn_New),
-            new DevExpress.XtraBars.LinkPersistInfo(this.bar_Btn_Safe, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.bar_Btn_Save, true),
             new DevExpress.XtraBars.LinkPersistInfo(this.bar_Btn_Option, true),
             new DevExpress.XtraBars.LinkPersistInfo(this.bar_Static_Path_Import, true),
             new DevExpress.XtraBars.LinkPersistInfo(this.bar_Txt_Path_Import),
@@ -593,14 +593,14 @@ namespace TelroVo.Toolbox.DatenKonverter
             this.bar_Btn_New.Name = "bar_Btn_New";
             this.bar_Btn_New.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bar_Btn_New_ItemClick);
             // 
-            // bar_Btn_Safe
+            // bar_Btn_Save
             // 
-            this.bar_Btn_Safe.Caption = "Konvertierung manuell speichern";
-            this.bar_Btn_Safe.Id = 1;
-            this.bar_Btn_Safe.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("bar_Btn_Safe.ImageOptions.Image")));
-            this.bar_Btn_Safe.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("bar_Btn_Safe.ImageOptions.LargeImage")));
-            this.bar_Btn_Safe.Name = "bar_Btn_Safe";
-            this.bar_Btn_Safe.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bar_Btn_Safe_ItemClick);
+            this.bar_Btn_Save.Caption = "Konvertierung manuell speichern";
+            this.bar_Btn_Save.Id = 1;
+            this.bar_Btn_Save.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("bar_Btn_Save.ImageOptions.Image")));
+            this.bar_Btn_Save.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("bar_Btn_Save.ImageOptions.LargeImage")));
+            this.bar_Btn_Save.Name = "bar_Btn_Save";
+            this.bar_Btn_Save.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bar_Btn_Save_ItemClick);
             // 
             // bar_Btn_Option
             // 
@@ -782,7 +782,7 @@ namespace TelroVo.Toolbox.DatenKonverter
         private DevExpress.XtraBars.BarManager barManager_Main;
         private DevExpress.XtraBars.Bar bar1;
         private DevExpress.XtraBars.BarButtonItem bar_Btn_New;
-        private DevExpress.XtraBars.BarButtonItem bar_Btn_Safe;
+        private DevExpress.XtraBars.BarButtonItem bar_Btn_Save;
         private DevExpress.XtraBars.BarButtonItem bar_Btn_Option;
         private DevExpress.XtraBars.BarStaticItem bar_Static_Path_Import;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit1;
@@ -887,11 +887,11 @@ namespace TelroVo.Toolbox.DatenKonverter
         private DevExpress.XtraEditors.LabelControl Lbl_Statistik_Inventar_Stamm;
         private DevExpress.XtraEditors.LabelControl labelControl50;
         private DevExpress.XtraEditors.GroupControl groupControl3;
-        private DevExpress.XtraEditors.LabelControl Lbl_Statiktik_FF5;
-        private DevExpress.XtraEditors.LabelControl Lbl_Statiktik_FF1;
-        private DevExpress.XtraEditors.LabelControl Lbl_Statiktik_FF3;
-        private DevExpress.XtraEditors.LabelControl Lbl_Statiktik_FF4;
-        private DevExpress.XtraEditors.LabelControl Lbl_Statiktik_FF2;
+        private DevExpress.XtraEditors.LabelControl Lbl_Statistik_FF5;
+        private DevExpress.XtraEditors.LabelControl Lbl_Statistik_FF1;
+        private DevExpress.XtraEditors.LabelControl Lbl_Statistik_FF3;
+        private DevExpress.XtraEditors.LabelControl Lbl_Statistik_FF4;
+        private DevExpress.XtraEditors.LabelControl Lbl_Statistik_FF2;
         private DevExpress.XtraEditors.GroupControl groupControl_Kontenrahmen;
         private DevExpress.XtraTab.XtraTabControl xtra_Tc_Kontenrahmen;
         private DevExpress.XtraTab.XtraTabPage Tp_Kontenrahmen_Skr;
@@ -920,7 +920,7 @@ namespace TelroVo.Toolbox.DatenKonverter
         private System.Windows.Forms.ToolStrip Tstrip_KrWechsel;
         private System.Windows.Forms.ToolStripButton Ts_KrWechsel_Btn_Folder_Open;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
-        private System.Windows.Forms.ToolStripButton Ts_KrWechsel_Btn_Safe;
+        private System.Windows.Forms.ToolStripButton Ts_KrWechsel_Btn_Save;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
         private System.Windows.Forms.ToolStripButton Ts_KrWechsel_Btn_Delete;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
@@ -935,7 +935,7 @@ namespace TelroVo.Toolbox.DatenKonverter
         private System.Windows.Forms.ToolStrip Tstrip_SSL;
         private System.Windows.Forms.ToolStripButton Ts_SSL_Btn_Folder_Open;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator13;
-        private System.Windows.Forms.ToolStripButton Ts_SSL_Btn_Safe;
+        private System.Windows.Forms.ToolStripButton Ts_SSL_Btn_Save;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator14;
         private System.Windows.Forms.ToolStripButton Ts_SSL_Btn_Delete;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator15;
@@ -951,7 +951,7 @@ namespace TelroVo.Toolbox.DatenKonverter
         private System.Windows.Forms.ToolStrip Tstrip_Buchungskreise;
         private System.Windows.Forms.ToolStripButton Ts_BuKr_Btn_Folder_Open;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private System.Windows.Forms.ToolStripButton Ts_BuKr_Btn_Safe;
+        private System.Windows.Forms.ToolStripButton Ts_BuKr_Btn_Save;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripButton Ts_BuKr_Btn_Delete;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
@@ -983,7 +983,7 @@ namespace TelroVo.Toolbox.DatenKonverter
         private System.Windows.Forms.ToolStrip Tstrip_Skip;
         private System.Windows.Forms.ToolStripButton Ts_Skip_Btn_Folder_Open;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
-        private System.Windows.Forms.ToolStripButton Ts_Skip_Btn_Safe;
+        private System.Windows.Forms.ToolStripButton Ts_Skip_Btn_Save;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
         private System.Windows.Forms.ToolStripButton Ts_Skip_Btn_Delete;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator9;

@@ -736,7 +736,7 @@ namespace TelroVo.Toolbox.DatenKonverter
             }
         }
 
-        private void bar_Btn_Safe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void bar_Btn_Save_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Saving is allowed only when Grp_Skr_Neu is disabled and a client value has been
             // entered. Otherwise the click does nothing and shows no message.

@@ -278,7 +278,7 @@ namespace TelroVo.Toolbox.DatenKonverter
             Ts_BuKr_Cbx_Logik.Visible = true;
             Ts_BuKr_Cbx_Logik.Enabled = true;
             Ts_BuKr_Btn_Folder_Open.Enabled = true;
-            Ts_BuKr_Btn_Safe.Enabled = true;
+            Ts_BuKr_Btn_Save.Enabled = true;
             Ts_BuKr_Separator_Logik.Visible = true;
 
             Ts_Kost_Btn_Folder_Open.Enabled = true;
@@ -329,11 +329,11 @@ namespace TelroVo.Toolbox.DatenKonverter
             Lbl_Neu_Skr_Standard.ForeColor = System.Drawing.Color.Empty;
             Lbl_Neu_Skr_Standard.BackColor = System.Drawing.Color.Empty;
 
-            Lbl_Statiktik_FF1.Text = string.Empty;
-            Lbl_Statiktik_FF2.Text = string.Empty;
-            Lbl_Statiktik_FF3.Text = string.Empty;
-            Lbl_Statiktik_FF4.Text = string.Empty;
-            Lbl_Statiktik_FF5.Text = string.Empty;
+            Lbl_Statistik_FF1.Text = string.Empty;
+            Lbl_Statistik_FF2.Text = string.Empty;
+            Lbl_Statistik_FF3.Text = string.Empty;
+            Lbl_Statistik_FF4.Text = string.Empty;
+            Lbl_Statistik_FF5.Text = string.Empty;
 
             // The statistics counters start at "0", and the free-field labels are emptied.
             Lbl_Statistik_Buchungen_Anzahl.Text = "0";

@@ -654,9 +654,9 @@ namespace TelroVo.Toolbox.DatenKonverter
         private void comboBoxEdit_Einstellungen_Speichern_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxEdit_Einstellungen_Speichern.SelectedIndex == 1)
-                bar_Btn_Safe.Enabled = true;
+                bar_Btn_Save.Enabled = true;
             else
-                bar_Btn_Safe.Enabled = false;
+                bar_Btn_Save.Enabled = false;
         }
 
         /// <summary>
@@ -765,7 +765,7 @@ namespace TelroVo.Toolbox.DatenKonverter
             Skipkonten_Import();
         }
 
-        private void Ts_Skip_Btn_Safe_Click(object sender, EventArgs e)
+        private void Ts_Skip_Btn_Save_Click(object sender, EventArgs e)
         {
             Skipkonten_Speichern();
         }
@@ -780,7 +780,7 @@ namespace TelroVo.Toolbox.DatenKonverter
             Buchungskreise_Import();
         }
 
-        private void Ts_BuKr_Btn_Safe_Click(object sender, EventArgs e)
+        private void Ts_BuKr_Btn_Save_Click(object sender, EventArgs e)
         {
             Buchungskreise_Speichern();
         }
@@ -813,7 +813,7 @@ namespace TelroVo.Toolbox.DatenKonverter
             KrUmleitung_Import();
         }
 
-        private void Ts_KrWechsel_Btn_Safe_Click(object sender, EventArgs e)
+        private void Ts_KrWechsel_Btn_Save_Click(object sender, EventArgs e)
         {
             KrUmleitung_Speichern();
         }
@@ -828,7 +828,7 @@ namespace TelroVo.Toolbox.DatenKonverter
 
         }
 
-        private void Ts_SSL_Btn_Safe_Click(object sender, EventArgs e)
+        private void Ts_SSL_Btn_Save_Click(object sender, EventArgs e)
         {
 
         }

@@ -43,11 +43,11 @@ namespace TelroVo.Toolbox.DatenKonverter
             if (textEdit_Art_Aufbereitung.Text.ToLower() == "verrechnungskonto")
             {
                 faktoren.FreieFelderWerte(faktoren.ProviderName.ToLower());
-                Lbl_Statiktik_FF1.Text = faktoren.Ff1;
-                Lbl_Statiktik_FF2.Text = faktoren.Ff2;
-                Lbl_Statiktik_FF3.Text = faktoren.Ff3;
-                Lbl_Statiktik_FF4.Text = faktoren.Ff4;
-                Lbl_Statiktik_FF5.Text = faktoren.Ff5;
+                Lbl_Statistik_FF1.Text = faktoren.Ff1;
+                Lbl_Statistik_FF2.Text = faktoren.Ff2;
+                Lbl_Statistik_FF3.Text = faktoren.Ff3;
+                Lbl_Statistik_FF4.Text = faktoren.Ff4;
+                Lbl_Statistik_FF5.Text = faktoren.Ff5;
             }
 
             // "#,##0" adds group separators from the current culture. For example, 1234567 shows

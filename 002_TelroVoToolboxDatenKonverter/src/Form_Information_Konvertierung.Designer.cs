@@ -29,7 +29,7 @@ namespace TelroVo.Toolbox.DatenKonverter
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Information_Konvertierung));
-            tabPane_Ergebis_Main = new DevExpress.XtraBars.Navigation.TabPane();
+            tabPane_Ergebnis_Main = new DevExpress.XtraBars.Navigation.TabPane();
             Tp_Umleitung_Sachkonten = new DevExpress.XtraBars.Navigation.TabNavigationPage();
             gridControl_Umleitung_Sachkonten = new DevExpress.XtraGrid.GridControl();
             gridView_Umleitung_Sachkonten = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -60,8 +60,8 @@ namespace TelroVo.Toolbox.DatenKonverter
             Form_Ergebnis_Btn_Close = new DevExpress.XtraEditors.SimpleButton();
             groupControl_Ergebnis_Konvertierung = new DevExpress.XtraEditors.GroupControl();
             Form_Ergebnis_Btn_Speichern = new DevExpress.XtraEditors.SimpleButton();
-            ((System.ComponentModel.ISupportInitialize)tabPane_Ergebis_Main).BeginInit();
-            ((System.Windows.Forms.Control)tabPane_Ergebis_Main).SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)tabPane_Ergebnis_Main).BeginInit();
+            ((System.Windows.Forms.Control)tabPane_Ergebnis_Main).SuspendLayout();
             ((System.Windows.Forms.Control)Tp_Umleitung_Sachkonten).SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)gridControl_Umleitung_Sachkonten).BeginInit();
             ((System.ComponentModel.ISupportInitialize)gridView_Umleitung_Sachkonten).BeginInit();
@@ -93,32 +93,32 @@ namespace TelroVo.Toolbox.DatenKonverter
             ((System.Windows.Forms.Control)groupControl_Ergebnis_Konvertierung).SuspendLayout();
             SuspendLayout();
             // 
-            // tabPane_Ergebis_Main
+            // tabPane_Ergebnis_Main
             // 
-            tabPane_Ergebis_Main.AppearanceButton.Pressed.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            tabPane_Ergebis_Main.AppearanceButton.Pressed.ForeColor = System.Drawing.Color.DodgerBlue;
-            tabPane_Ergebis_Main.AppearanceButton.Pressed.Options.UseFont = true;
-            tabPane_Ergebis_Main.AppearanceButton.Pressed.Options.UseForeColor = true;
-            tabPane_Ergebis_Main.Controls.Add(Tp_Umleitung_Sachkonten);
-            tabPane_Ergebis_Main.Controls.Add(Tp_Umleitung_Buchungen);
-            tabPane_Ergebis_Main.Controls.Add(Tp_Umleitung_Personenkonten);
-            tabPane_Ergebis_Main.Controls.Add(Tp_Umleitung_Kontenplan);
-            tabPane_Ergebis_Main.Controls.Add(Tp_Hinweis_Buchungen);
-            tabPane_Ergebis_Main.Controls.Add(Tp_Hinweis_Sachkonten);
-            tabPane_Ergebis_Main.Controls.Add(Tp_Hinweis_Personenkonten);
-            tabPane_Ergebis_Main.Controls.Add(Tp_Hinweis_Kontenplan);
-            tabPane_Ergebis_Main.Controls.Add(Tp_SSL);
-            tabPane_Ergebis_Main.Dock = System.Windows.Forms.DockStyle.Fill;
-            tabPane_Ergebis_Main.Location = new System.Drawing.Point(2, 23);
-            tabPane_Ergebis_Main.Name = "tabPane_Ergebis_Main";
-            tabPane_Ergebis_Main.PageProperties.AppearanceCaption.BorderColor = System.Drawing.Color.LightSteelBlue;
-            tabPane_Ergebis_Main.PageProperties.AppearanceCaption.Options.UseBorderColor = true;
-            tabPane_Ergebis_Main.Pages.AddRange(new DevExpress.XtraBars.Navigation.NavigationPageBase[] { Tp_SSL, Tp_Umleitung_Buchungen, Tp_Umleitung_Kontenplan, Tp_Umleitung_Personenkonten, Tp_Umleitung_Sachkonten, Tp_Hinweis_Buchungen, Tp_Hinweis_Kontenplan, Tp_Hinweis_Personenkonten, Tp_Hinweis_Sachkonten });
-            tabPane_Ergebis_Main.RegularSize = new System.Drawing.Size(560, 432);
-            tabPane_Ergebis_Main.SelectedPage = Tp_Umleitung_Buchungen;
-            tabPane_Ergebis_Main.Size = new System.Drawing.Size(560, 432);
-            tabPane_Ergebis_Main.TabIndex = 1;
-            tabPane_Ergebis_Main.Text = "tabPane1";
+            tabPane_Ergebnis_Main.AppearanceButton.Pressed.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            tabPane_Ergebnis_Main.AppearanceButton.Pressed.ForeColor = System.Drawing.Color.DodgerBlue;
+            tabPane_Ergebnis_Main.AppearanceButton.Pressed.Options.UseFont = true;
+            tabPane_Ergebnis_Main.AppearanceButton.Pressed.Options.UseForeColor = true;
+            tabPane_Ergebnis_Main.Controls.Add(Tp_Umleitung_Sachkonten);
+            tabPane_Ergebnis_Main.Controls.Add(Tp_Umleitung_Buchungen);
+            tabPane_Ergebnis_Main.Controls.Add(Tp_Umleitung_Personenkonten);
+            tabPane_Ergebnis_Main.Controls.Add(Tp_Umleitung_Kontenplan);
+            tabPane_Ergebnis_Main.Controls.Add(Tp_Hinweis_Buchungen);
+            tabPane_Ergebnis_Main.Controls.Add(Tp_Hinweis_Sachkonten);
+            tabPane_Ergebnis_Main.Controls.Add(Tp_Hinweis_Personenkonten);
+            tabPane_Ergebnis_Main.Controls.Add(Tp_Hinweis_Kontenplan);
+            tabPane_Ergebnis_Main.Controls.Add(Tp_SSL);
+            tabPane_Ergebnis_Main.Dock = System.Windows.Forms.DockStyle.Fill;
+            tabPane_Ergebnis_Main.Location = new System.Drawing.Point(2, 23);
+            tabPane_Ergebnis_Main.Name = "tabPane_Ergebnis_Main";
+            tabPane_Ergebnis_Main.PageProperties.AppearanceCaption.BorderColor = System.Drawing.Color.LightSteelBlue;
+            tabPane_Ergebnis_Main.PageProperties.AppearanceCaption.Options.UseBorderColor = true;
+            tabPane_Ergebnis_Main.Pages.AddRange(new DevExpress.XtraBars.Navigation.NavigationPageBase[] { Tp_SSL, Tp_Umleitung_Buchungen, Tp_Umleitung_Kontenplan, Tp_Umleitung_Personenkonten, Tp_Umleitung_Sachkonten, Tp_Hinweis_Buchungen, Tp_Hinweis_Kontenplan, Tp_Hinweis_Personenkonten, Tp_Hinweis_Sachkonten });
+            tabPane_Ergebnis_Main.RegularSize = new System.Drawing.Size(560, 432);
+            tabPane_Ergebnis_Main.SelectedPage = Tp_Umleitung_Buchungen;
+            tabPane_Ergebnis_Main.Size = new System.Drawing.Size(560, 432);
+            tabPane_Ergebnis_Main.TabIndex = 1;
+            tabPane_Ergebnis_Main.Text = "tabPane1";
             // 
             // Tp_Umleitung_Sachkonten
             // 
@@ -331,7 +331,7 @@ namespace TelroVo.Toolbox.DatenKonverter
             // 
             groupControl_Ergebnis_Konvertierung.Appearance.BorderColor = System.Drawing.Color.LightYellow;
             groupControl_Ergebnis_Konvertierung.Appearance.Options.UseBorderColor = true;
-            groupControl_Ergebnis_Konvertierung.Controls.Add(tabPane_Ergebis_Main);
+            groupControl_Ergebnis_Konvertierung.Controls.Add(tabPane_Ergebnis_Main);
             groupControl_Ergebnis_Konvertierung.Location = new System.Drawing.Point(12, 4);
             groupControl_Ergebnis_Konvertierung.Name = "groupControl_Ergebnis_Konvertierung";
             groupControl_Ergebnis_Konvertierung.Size = new System.Drawing.Size(564, 457);
@@ -364,8 +364,8 @@ namespace TelroVo.Toolbox.DatenKonverter
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "Ergebnis der Konvertierung";
             FormClosing += Form_Information_Konvertierung_FormClosing;
-            ((System.ComponentModel.ISupportInitialize)tabPane_Ergebis_Main).EndInit();
-            ((System.Windows.Forms.Control)tabPane_Ergebis_Main).ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)tabPane_Ergebnis_Main).EndInit();
+            ((System.Windows.Forms.Control)tabPane_Ergebnis_Main).ResumeLayout(false);
             ((System.Windows.Forms.Control)Tp_Umleitung_Sachkonten).ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)gridControl_Umleitung_Sachkonten).EndInit();
             ((System.ComponentModel.ISupportInitialize)gridView_Umleitung_Sachkonten).EndInit();
@@ -399,7 +399,7 @@ namespace TelroVo.Toolbox.DatenKonverter
         }
 
         #endregion
-        private DevExpress.XtraBars.Navigation.TabPane tabPane_Ergebis_Main;
+        private DevExpress.XtraBars.Navigation.TabPane tabPane_Ergebnis_Main;
         private DevExpress.XtraEditors.SimpleButton Form_Ergebnis_Btn_Close;
         private DevExpress.XtraBars.Navigation.TabNavigationPage Tp_Umleitung_Sachkonten;
         private DevExpress.XtraBars.Navigation.TabNavigationPage Tp_Umleitung_Buchungen;

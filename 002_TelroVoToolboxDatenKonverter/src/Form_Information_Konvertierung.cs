@@ -62,7 +62,7 @@ namespace TelroVo.Toolbox.DatenKonverter
             PathRohdaten = faktoren.Path_Import;
 
             // Only a default. Both branches below overwrite the selection.
-            tabPane_Ergebis_Main.SelectedPage = Tp_Umleitung_Buchungen;
+            tabPane_Ergebnis_Main.SelectedPage = Tp_Umleitung_Buchungen;
 
             // Without a chart-of-accounts change, the hint lists from ThirdPartyProvidersImport
             // are shown. With a change, the redirect lists from Kontenrahmen are shown. The two
@@ -117,11 +117,11 @@ namespace TelroVo.Toolbox.DatenKonverter
 
                 // Page priority is tax keys first, then bookings, chart of accounts, general
                 // ledger and personal accounts. This differs from the order of the blocks above.
-                if (Tp_SSL.PageVisible) tabPane_Ergebis_Main.SelectedPage = Tp_SSL;
-                else if (Tp_Hinweis_Buchungen.PageVisible) tabPane_Ergebis_Main.SelectedPage = Tp_Hinweis_Buchungen;
-                else if (Tp_Hinweis_Kontenplan.PageVisible) tabPane_Ergebis_Main.SelectedPage = Tp_Hinweis_Kontenplan;
-                else if (Tp_Hinweis_Sachkonten.PageVisible) tabPane_Ergebis_Main.SelectedPage = Tp_Hinweis_Sachkonten;
-                else tabPane_Ergebis_Main.SelectedPage = Tp_Hinweis_Personenkonten;
+                if (Tp_SSL.PageVisible) tabPane_Ergebnis_Main.SelectedPage = Tp_SSL;
+                else if (Tp_Hinweis_Buchungen.PageVisible) tabPane_Ergebnis_Main.SelectedPage = Tp_Hinweis_Buchungen;
+                else if (Tp_Hinweis_Kontenplan.PageVisible) tabPane_Ergebnis_Main.SelectedPage = Tp_Hinweis_Kontenplan;
+                else if (Tp_Hinweis_Sachkonten.PageVisible) tabPane_Ergebnis_Main.SelectedPage = Tp_Hinweis_Sachkonten;
+                else tabPane_Ergebnis_Main.SelectedPage = Tp_Hinweis_Personenkonten;
 
             }
             else
@@ -164,11 +164,11 @@ namespace TelroVo.Toolbox.DatenKonverter
                     Init_gridControl_Umleitung_Sachkonten();
                 }
 
-                if (Tp_SSL.PageVisible) tabPane_Ergebis_Main.SelectedPage = Tp_SSL;
-                else if (Tp_Umleitung_Buchungen.PageVisible) tabPane_Ergebis_Main.SelectedPage = Tp_Umleitung_Buchungen;
-                else if (Tp_Umleitung_Kontenplan.PageVisible) tabPane_Ergebis_Main.SelectedPage = Tp_Umleitung_Kontenplan;
-                else if (Tp_Umleitung_Sachkonten.PageVisible) tabPane_Ergebis_Main.SelectedPage = Tp_Umleitung_Sachkonten;
-                else tabPane_Ergebis_Main.SelectedPage = Tp_Umleitung_Personenkonten;
+                if (Tp_SSL.PageVisible) tabPane_Ergebnis_Main.SelectedPage = Tp_SSL;
+                else if (Tp_Umleitung_Buchungen.PageVisible) tabPane_Ergebnis_Main.SelectedPage = Tp_Umleitung_Buchungen;
+                else if (Tp_Umleitung_Kontenplan.PageVisible) tabPane_Ergebnis_Main.SelectedPage = Tp_Umleitung_Kontenplan;
+                else if (Tp_Umleitung_Sachkonten.PageVisible) tabPane_Ergebnis_Main.SelectedPage = Tp_Umleitung_Sachkonten;
+                else tabPane_Ergebnis_Main.SelectedPage = Tp_Umleitung_Personenkonten;
             }
 
         }
