@@ -393,11 +393,9 @@ namespace TelroVo.Toolbox.DatenKonverter
         /// </summary>
         private void Pruefen_Convert()
         {
-            // Despite its name this flag tracks the standard chart, while geprueft_SkrNeu tracks
-            // the tax method.
-            bool mandantVersteuerungArt = false;
+            bool geprueft_SkrStandard = false;
             bool mandantSkrAlt = false;
-            bool geprueft_SkrNeu = false;
+            bool geprueft_VersteuerungArt = false;
 
             // With no provider text nothing is checked and the button keeps its current state.
             if (!string.IsNullOrEmpty(textEdit_Mandant_Provider.Text))
@@ -408,13 +406,13 @@ namespace TelroVo.Toolbox.DatenKonverter
                     // exact caption.
                     if (comboBoxEdit_Skr_Versteuerung_Art.SelectedItem.ToString() != "unbekannt")
                     {
-                        geprueft_SkrNeu = true;
+                        geprueft_VersteuerungArt = true;
                         Lbl_Neu_Versteuerung_Art.ForeColor = Color.Empty;
                         Lbl_Neu_Versteuerung_Art.BackColor = Color.Empty;
                     }
                     else
                     {
-                        geprueft_SkrNeu = false;
+                        geprueft_VersteuerungArt = false;
                         Lbl_Neu_Versteuerung_Art.ForeColor = Color.Red;
                         Lbl_Neu_Versteuerung_Art.BackColor = Color.Yellow;
                     }
@@ -440,13 +438,13 @@ namespace TelroVo.Toolbox.DatenKonverter
                 {
                     if (comboBoxEdit_Skr_Skr_Standard.EditValue.ToString() != "0")
                     {
-                        mandantVersteuerungArt = true;
+                        geprueft_SkrStandard = true;
                         Lbl_Neu_Skr_Standard.ForeColor = Color.Empty;
                         Lbl_Neu_Skr_Standard.BackColor = Color.Empty;
                     }
                     else
                     {
-                        mandantVersteuerungArt = false;
+                        geprueft_SkrStandard = false;
                         Lbl_Neu_Skr_Standard.ForeColor = Color.Red;
                         Lbl_Neu_Skr_Standard.BackColor = Color.Yellow;
                     }
@@ -455,7 +453,7 @@ namespace TelroVo.Toolbox.DatenKonverter
                 // Convert needs a known tax method, a source chart, a target chart and both year
                 // labels without back colour. A flag stays false when its combo has no EditValue,
                 // which also blocks Convert.
-                if ((geprueft_SkrNeu) & (mandantSkrAlt) & (mandantVersteuerungArt) & (Lbl_Jahr_Von.BackColor == Color.Empty) & (Lbl_Jahr_Bis.BackColor == Color.Empty))
+                if ((geprueft_VersteuerungArt) & (mandantSkrAlt) & (geprueft_SkrStandard) & (Lbl_Jahr_Von.BackColor == Color.Empty) & (Lbl_Jahr_Bis.BackColor == Color.Empty))
                 {
                     bar_Btn_Convert.Enabled = true;
                     bar_Btn_Convert.ItemAppearance.Disabled.ForeColor = Color.Empty;

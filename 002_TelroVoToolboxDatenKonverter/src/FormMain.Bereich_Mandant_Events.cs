@@ -119,7 +119,7 @@ namespace TelroVo.Toolbox.DatenKonverter
 			}
 		}
 
-		private void checkEdit_Personen_Addieren_CheckedChanged(object sender, System.EventArgs e)
+		private void checkEdit_Personen_Voranstellen_CheckedChanged(object sender, System.EventArgs e)
 		{
 			if (checkEdit_Personen_Voranstellen.Checked == true)
 			{
@@ -243,7 +243,7 @@ namespace TelroVo.Toolbox.DatenKonverter
 			}
 		}
 
-		private void comboBoxEdit_Skr_Skr_Basis_SelectedValueChanged(object sender, System.EventArgs e)
+		private void comboBoxEdit_Skr_Skr_Standard_SelectedValueChanged(object sender, System.EventArgs e)
 		{
 			if (comboBoxEdit_Skr_Skr_Standard.EditValue != null)
 			{	

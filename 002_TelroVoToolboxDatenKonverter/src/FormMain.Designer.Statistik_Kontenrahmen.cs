@@ -413,7 +413,7 @@ namespace TelroVo.Toolbox.DatenKonverter
             checkEdit_Personen_Voranstellen.Properties.Caption = "Voranstellen";
             checkEdit_Personen_Voranstellen.Size = new Size(87, 20);
             checkEdit_Personen_Voranstellen.TabIndex = 41;
-            checkEdit_Personen_Voranstellen.CheckedChanged += new System.EventHandler(this.checkEdit_Personen_Addieren_CheckedChanged);
+            checkEdit_Personen_Voranstellen.CheckedChanged += new System.EventHandler(this.checkEdit_Personen_Voranstellen_CheckedChanged);
 
             //
             // checkEdit_Personen_Ersetzen
@@ -765,7 +765,7 @@ namespace TelroVo.Toolbox.DatenKonverter
             comboBoxEdit_Skr_Skr_Standard.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             comboBoxEdit_Skr_Skr_Standard.Size = new Size(53, 20);
             comboBoxEdit_Skr_Skr_Standard.TabIndex = 0;
-            comboBoxEdit_Skr_Skr_Standard.SelectedValueChanged += new System.EventHandler(this.comboBoxEdit_Skr_Skr_Basis_SelectedValueChanged);
+            comboBoxEdit_Skr_Skr_Standard.SelectedValueChanged += new System.EventHandler(this.comboBoxEdit_Skr_Skr_Standard_SelectedValueChanged);
 
             //
             // textEdit_Skr_Von_Debitoren

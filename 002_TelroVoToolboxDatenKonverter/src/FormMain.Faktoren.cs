@@ -91,7 +91,7 @@ namespace TelroVo.Toolbox.DatenKonverter
                 string path_keys_berater = string.Empty;
                 string path_keys_mandant = string.Empty;
                 string path_keys_jahresverzeichnis = string.Empty;
-                bool path_ak = chk_Akte_IndividuellerAusgabepfad.Checked;
+                bool individuellerAusgabepfad = chk_Akte_IndividuellerAusgabepfad.Checked;
                 // The provider comparison ignores case, because the text is lowered first.
                 if (textEdit_Mandant_Provider.Text.ToLower() == "datev")
                 {
@@ -103,7 +103,7 @@ namespace TelroVo.Toolbox.DatenKonverter
                     // nothing between them. The result depends on the current culture's date
                     // format.
                     path_keys_jahresverzeichnis = dTP_Jahr_Von.Value.ToShortDateString().Replace(".", string.Empty);
-                    if (path_ak)
+                    if (individuellerAusgabepfad)
                     {
                         path = path_keys;
                     }
@@ -121,7 +121,7 @@ namespace TelroVo.Toolbox.DatenKonverter
                     path_keys_mandant = textEdit_Mandant_Nummer_Neu.Text;
                     path_keys_jahresverzeichnis = dTP_Jahr_Von.Value.ToShortDateString().Replace(".", string.Empty);
 
-                    if (path_ak)
+                    if (individuellerAusgabepfad)
                     {
                         path = path_keys;
                     }
@@ -134,7 +134,7 @@ namespace TelroVo.Toolbox.DatenKonverter
                     }
                 }
 
-                if (path_ak)
+                if (individuellerAusgabepfad)
                 {
                     // With an individual output path, the folder is used as typed. A folder that
                     // does not exist yet holds nothing to overwrite. Any file or subfolder inside
@@ -336,82 +336,82 @@ namespace TelroVo.Toolbox.DatenKonverter
             // differences from 0 to 12. For example, old length 4 and new length 6 give a
             // difference of 2 and a factor of 100, so 1200 scales to 120000. A negative
             // difference, or one above 12, leaves the factor at 1.
-            long zwzp = 1;
+            long multiplikator = 1;
             if (faktoren.Neu_Skr_Laenge_Sachkonten - faktoren.Alt_Skr_Laenge_Sachkonten == 0)
             {
-                zwzp = 1;
+                multiplikator = 1;
             }
             else
             {
                 if (faktoren.Neu_Skr_Laenge_Sachkonten - faktoren.Alt_Skr_Laenge_Sachkonten == 1)
                 {
-                    zwzp = 10;
+                    multiplikator = 10;
                 }
                 else
                 {
                     if (faktoren.Neu_Skr_Laenge_Sachkonten - faktoren.Alt_Skr_Laenge_Sachkonten == 2)
                     {
-                        zwzp = 100;
+                        multiplikator = 100;
                     }
                     else
                     {
                         if (faktoren.Neu_Skr_Laenge_Sachkonten - faktoren.Alt_Skr_Laenge_Sachkonten == 3)
                         {
-                            zwzp = 1000;
+                            multiplikator = 1000;
                         }
                         else
                         {
                             if (faktoren.Neu_Skr_Laenge_Sachkonten - faktoren.Alt_Skr_Laenge_Sachkonten == 4)
                             {
-                                zwzp = 10000;
+                                multiplikator = 10000;
                             }
                             else
                             {
                                 if (faktoren.Neu_Skr_Laenge_Sachkonten - faktoren.Alt_Skr_Laenge_Sachkonten == 5)
                                 {
-                                    zwzp = 100000;
+                                    multiplikator = 100000;
                                 }
                                 else
                                 {
                                     if (faktoren.Neu_Skr_Laenge_Sachkonten - faktoren.Alt_Skr_Laenge_Sachkonten == 6)
                                     {
-                                        zwzp = 1000000;
+                                        multiplikator = 1000000;
                                     }
                                     else
                                     {
                                         if (faktoren.Neu_Skr_Laenge_Sachkonten - faktoren.Alt_Skr_Laenge_Sachkonten == 7)
                                         {
-                                            zwzp = 10000000;
+                                            multiplikator = 10000000;
                                         }
                                         else
                                         {
                                             if (faktoren.Neu_Skr_Laenge_Sachkonten - faktoren.Alt_Skr_Laenge_Sachkonten == 8)
                                             {
-                                                zwzp = 100000000;
+                                                multiplikator = 100000000;
                                             }
                                             else
                                             {
                                                 if (faktoren.Neu_Skr_Laenge_Sachkonten - faktoren.Alt_Skr_Laenge_Sachkonten == 9)
                                                 {
-                                                    zwzp = 1000000000;
+                                                    multiplikator = 1000000000;
                                                 }
                                                 else
                                                 {
                                                     if (faktoren.Neu_Skr_Laenge_Sachkonten - faktoren.Alt_Skr_Laenge_Sachkonten == 10)
                                                     {
-                                                        zwzp = 10000000000;
+                                                        multiplikator = 10000000000;
                                                     }
                                                     else
                                                     {
                                                         if (faktoren.Neu_Skr_Laenge_Sachkonten - faktoren.Alt_Skr_Laenge_Sachkonten == 11)
                                                         {
-                                                            zwzp = 100000000000;
+                                                            multiplikator = 100000000000;
                                                         }
                                                         else
                                                         {
                                                             if (faktoren.Neu_Skr_Laenge_Sachkonten - faktoren.Alt_Skr_Laenge_Sachkonten == 12)
                                                             {
-                                                                zwzp = 1000000000000;
+                                                                multiplikator = 1000000000000;
                                                             }
                                                         }
                                                     }
@@ -425,85 +425,85 @@ namespace TelroVo.Toolbox.DatenKonverter
                     }                    
                 }               
             }
-            faktoren.Multiplikator_Sachkonten = zwzp;
+            faktoren.Multiplikator_Sachkonten = multiplikator;
             // Person accounts use the same 10^difference rule, based on the person account
             // lengths. The same range applies: 0 to 12, otherwise 1.
-            zwzp = 1;
+            multiplikator = 1;
             if (faktoren.Neu_Skr_Laenge_Personenkonten - faktoren.Alt_Skr_Laenge_Personenkonten == 0)
             {
-                zwzp = 1;
+                multiplikator = 1;
             }
             else
             {
                 if (faktoren.Neu_Skr_Laenge_Personenkonten - faktoren.Alt_Skr_Laenge_Personenkonten == 1)
                 {
-                    zwzp = 10;
+                    multiplikator = 10;
                 }
                 else
                 {
                     if (faktoren.Neu_Skr_Laenge_Personenkonten - faktoren.Alt_Skr_Laenge_Personenkonten == 2)
                     {
-                        zwzp = 100;
+                        multiplikator = 100;
                     }
                     else
                     {
                         if (faktoren.Neu_Skr_Laenge_Personenkonten - faktoren.Alt_Skr_Laenge_Personenkonten == 3)
                         {
-                            zwzp = 1000;
+                            multiplikator = 1000;
                         }
                         else
                         {
                             if (faktoren.Neu_Skr_Laenge_Personenkonten - faktoren.Alt_Skr_Laenge_Personenkonten == 4)
                             {
-                                zwzp = 10000;
+                                multiplikator = 10000;
                             }
                             else
                             {
                                 if (faktoren.Neu_Skr_Laenge_Personenkonten - faktoren.Alt_Skr_Laenge_Personenkonten == 5)
                                 {
-                                    zwzp = 100000;
+                                    multiplikator = 100000;
                                 }
                                 else
                                 {
                                     if (faktoren.Neu_Skr_Laenge_Personenkonten - faktoren.Alt_Skr_Laenge_Personenkonten == 6)
                                     {
-                                        zwzp = 1000000;
+                                        multiplikator = 1000000;
                                     }
                                     else
                                     {
                                         if (faktoren.Neu_Skr_Laenge_Personenkonten - faktoren.Alt_Skr_Laenge_Personenkonten == 7)
                                         {
-                                            zwzp = 10000000;
+                                            multiplikator = 10000000;
                                         }
                                         else
                                         {
                                             if (faktoren.Neu_Skr_Laenge_Personenkonten - faktoren.Alt_Skr_Laenge_Personenkonten == 8)
                                             {
-                                                zwzp = 100000000;
+                                                multiplikator = 100000000;
                                             }
                                             else
                                             {
                                                 if (faktoren.Neu_Skr_Laenge_Personenkonten - faktoren.Alt_Skr_Laenge_Personenkonten == 9)
                                                 {
-                                                    zwzp = 1000000000;
+                                                    multiplikator = 1000000000;
                                                 }
                                                 else
                                                 {
                                                     if (faktoren.Neu_Skr_Laenge_Personenkonten - faktoren.Alt_Skr_Laenge_Personenkonten == 10)
                                                     {
-                                                        zwzp = 10000000000;
+                                                        multiplikator = 10000000000;
                                                     }
                                                     else
                                                     {
                                                         if (faktoren.Neu_Skr_Laenge_Personenkonten - faktoren.Alt_Skr_Laenge_Personenkonten == 11)
                                                         {
-                                                            zwzp = 100000000000;
+                                                            multiplikator = 100000000000;
                                                         }
                                                         else
                                                         {
                                                             if (faktoren.Neu_Skr_Laenge_Personenkonten - faktoren.Alt_Skr_Laenge_Personenkonten == 12)
                                                             {
-                                                                zwzp = 1000000000000;
+                                                                multiplikator = 1000000000000;
                                                             }
                                                         }
                                                     }
@@ -517,17 +517,17 @@ namespace TelroVo.Toolbox.DatenKonverter
                     }
                 }
             }
-            faktoren.Multiplikator_Personenkonten = zwzp;
+            faktoren.Multiplikator_Personenkonten = multiplikator;
             // The undivided factor is kept separately, so later steps can still see the scale from
             // before a prefix digit is reserved.
-            faktoren.Multiplikator_Personenkonten_VorPraefix = zwzp;
+            faktoren.Multiplikator_Personenkonten_VorPraefix = multiplikator;
             // When a prefix is put in front, one digit of the added length goes to the prefix, so
             // the factor is divided by 10. For example, a difference of 3 gives 1000, which
             // becomes 100. A difference of 0 gives 1, and 1/10 is 0 in integer division, so it is
             // clamped back to 1.
             if (faktoren.Praefix_Personen_Voranstellen)
             {
-                faktoren.Multiplikator_Personenkonten = zwzp / 10;
+                faktoren.Multiplikator_Personenkonten = multiplikator / 10;
                 if (faktoren.Multiplikator_Personenkonten == 0)
                 {
                     faktoren.Multiplikator_Personenkonten = 1;

@@ -22,14 +22,14 @@ namespace TelroVo.Toolbox.DatenKonverter
         private void comboBoxEdit_Skr_Laenge_Personen_SelectedValueChanged(object sender, EventArgs e)
         {
             Int64 Faktor = 1;
-            Int32 Skr_Neu = Convert.ToInt32(comboBoxEdit_Skr_Laenge_Personen.EditValue);
+            Int32 Skr_Neu_Skr_Laenge_Personen = Convert.ToInt32(comboBoxEdit_Skr_Laenge_Personen.EditValue);
 
             // This branch runs when the old chart and the standard chart have the same selected
             // index. Here the factor depends only on the new length. In the else branch it also
             // depends on the old client's personal-account length.
             if (comboBoxEdit_Mandant_Skr_Alt.SelectedIndex == comboBoxEdit_Skr_Skr_Standard.SelectedIndex)
             {
-                switch (Skr_Neu)
+                switch (Skr_Neu_Skr_Laenge_Personen)
                 {
                     case 5:
                         Faktor = Kontenrahmen_Neu.Faktor1;
@@ -199,12 +199,12 @@ namespace TelroVo.Toolbox.DatenKonverter
             else
             {
                 // Picks the factor from the difference between the new length and the old client's
-                // length. The factor number is Skr_Neu minus 4 minus the old-length SelectedIndex,
-                // and it never goes below Faktor1. For example, new length 9 with old index 2
+                // length. The factor number is Skr_Neu_Skr_Laenge_Personen minus 4 minus the
+                // old-length SelectedIndex, and it never goes below Faktor1. For example, new length 9 with old index 2
                 // gives Faktor3, and new length 9 with old index 4 or higher gives Faktor1. A
                 // negative SelectedIndex, meaning nothing is selected, also falls through to
                 // Faktor1.
-                switch (Skr_Neu)
+                switch (Skr_Neu_Skr_Laenge_Personen)
                 {
                     case 5:
 

@@ -371,13 +371,13 @@ namespace TelroVo.Toolbox.DatenKonverter
         {
             List<string> _ListeGetrennt = new List<string>();
             string _FileCsv = @"dtb_" + "buchungskreise" + ".csv";
-            using (SaveFileDialog openFileDialog = new SaveFileDialog())
+            using (SaveFileDialog dataFileDialog = new SaveFileDialog())
             {
-                openFileDialog.InitialDirectory = bar_Txt_Path_Import.EditValue.ToString();
-                openFileDialog.Filter = "Buchungskreisdateien (" + _FileCsv + ")|*.csv";
-                openFileDialog.FileName = _FileCsv;
+                dataFileDialog.InitialDirectory = bar_Txt_Path_Import.EditValue.ToString();
+                dataFileDialog.Filter = "Buchungskreisdateien (" + _FileCsv + ")|*.csv";
+                dataFileDialog.FileName = _FileCsv;
 
-                if (openFileDialog.ShowDialog() == DialogResult.OK)
+                if (dataFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     // The saved file comes from listBuKrAlt, not from the mapping dictionary. Each
                     // line is "NummerAlt;NummerNeu", for example "01;1", which matches the format
@@ -390,12 +390,12 @@ namespace TelroVo.Toolbox.DatenKonverter
                     {
                         // When the dialog returns a full path, Path.Combine gives back that path
                         // unchanged, so InitialDirectory only matters for a bare file name.
-                        File.WriteAllLines(Path.Combine(openFileDialog.InitialDirectory, openFileDialog.FileName),
+                        File.WriteAllLines(Path.Combine(dataFileDialog.InitialDirectory, dataFileDialog.FileName),
                        _ListeGetrennt.ToArray(), Encoding.GetEncoding(1252));
                     }
-                    catch (Exception eValidateParameter)
+                    catch (Exception ex)
                     {
-                        MessageBox.Show(eValidateParameter.Message, "Speichern", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(ex.Message, "Speichern", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
             }
@@ -449,25 +449,25 @@ namespace TelroVo.Toolbox.DatenKonverter
         {
             List<string> _ListeGetrennt = new List<string>();
             string _FileCsv = @"dtb_" + "controlling" + ".csv";
-            using (SaveFileDialog openFileDialog = new SaveFileDialog())
+            using (SaveFileDialog dataFileDialog = new SaveFileDialog())
             {
-                openFileDialog.InitialDirectory = bar_Txt_Path_Import.EditValue.ToString();
-                openFileDialog.Filter = "Umleitungsdateien (" + _FileCsv + ")|dtb_controlling.csv";
-                openFileDialog.FileName = _FileCsv;
+                dataFileDialog.InitialDirectory = bar_Txt_Path_Import.EditValue.ToString();
+                dataFileDialog.Filter = "Umleitungsdateien (" + _FileCsv + ")|dtb_controlling.csv";
+                dataFileDialog.FileName = _FileCsv;
 
-                if (openFileDialog.ShowDialog() == DialogResult.OK)
+                if (dataFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     // The header fixes the column order: old cost centre, new cost centre, old
                     // cost unit, new cost unit.
                     _ListeGetrennt.Add("Kostenstelle_ALT;Kostenstelle_NEU;Kostentraeger_ALT;Kostentraeger_NEU");
                     try
                     {
-                        File.WriteAllLines(Path.Combine(openFileDialog.InitialDirectory, openFileDialog.FileName),
+                        File.WriteAllLines(Path.Combine(dataFileDialog.InitialDirectory, dataFileDialog.FileName),
                        _ListeGetrennt.ToArray(), Encoding.GetEncoding(1252));
                     }
-                    catch (Exception eValidateParameter)
+                    catch (Exception ex)
                     {
-                        MessageBox.Show(eValidateParameter.Message, "Speichern", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(ex.Message, "Speichern", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
             }

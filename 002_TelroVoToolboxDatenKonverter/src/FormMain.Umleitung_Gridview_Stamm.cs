@@ -80,9 +80,9 @@ namespace TelroVo.Toolbox.DatenKonverter
                 // modal and must close before the hint and the focus change.
                 if (TelroVo.Toolbox.Common.Parameter.Kontenrahmen.list_Umleitung_Vorabpruefung.Count > 0)
                 {
-                    using (Form_Information_Error Form_Information_Errorx = new Form_Information_Error(faktoren, Kontenrahmen_Alt))
+                    using (Form_Information_Error formInformationError = new Form_Information_Error(faktoren, Kontenrahmen_Alt))
                     {
-                        Form_Information_Errorx.ShowDialog();
+                        formInformationError.ShowDialog();
                     }
                     MessageBox.Show("Prüfen Sie den Kontenrahmen für den Projektdatenimport.", "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     xtra_Tc_Kontenrahmen.SelectedTabPage = Tp_Kontenrahmen_Skr;

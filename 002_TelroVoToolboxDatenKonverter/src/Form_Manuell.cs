@@ -20,7 +20,7 @@ namespace TelroVo.Toolbox.DatenKonverter
 {
 	public partial class Form_Manuell : DevExpress.XtraEditors.XtraForm
 	{
-		Faktoren faktoren1;
+		Faktoren faktorenKopie;
 
 		public Form_Manuell()
 		{
@@ -31,7 +31,7 @@ namespace TelroVo.Toolbox.DatenKonverter
 
 		public Form_Manuell(ThirdPartyProvidersImport thirdPartyProvidersImport, Faktoren faktoren, ParameterImport parameterImport) : this()
 		{
-			faktoren1 = new Faktoren(faktoren);
+			faktorenKopie = new Faktoren(faktoren);
 
 			Provider_Listing(thirdPartyProvidersImport);
 
@@ -45,11 +45,11 @@ namespace TelroVo.Toolbox.DatenKonverter
 			{
 				// One provider implementation can yield several product names. Each becomes its
 				// own row sharing that provider's Klasse and area flags.
-				foreach (string s in thirdPartyProvider.EmbeddedProvider())
+				foreach (string anbieterName in thirdPartyProvider.EmbeddedProvider())
 				{
 					ProviderCheck providerCheck = new ProviderCheck();
 
-					providerCheck.Provider = s;
+					providerCheck.Provider = anbieterName;
 
 					// Takes the fifth dot-separated segment of NameDerKlasse, so the name needs at
 					// least five segments or Split(...)[4] throws. For example, "A.B.C.D.E.F"
@@ -115,15 +115,15 @@ namespace TelroVo.Toolbox.DatenKonverter
 
 		/// <summary>
 		/// The focused row's Provider name drives the analysis. The import path comes from
-		/// faktoren1, which only the three-argument constructor sets.
+		/// faktorenKopie, which only the three-argument constructor sets.
 		/// </summary>
 		private void Btn_Pruefen_Click(object sender, EventArgs e)
 		{
 			if(gridView_Provider.GetFocusedRowCellValue("Provider")!=null)
 			{
 				ThirdPartyProvidersImport thirdPartyProvidersImport_Manuell = new ThirdPartyProvidersImport();
-				string s = gridView_Provider.GetFocusedRowCellValue("Provider").ToString();
-				thirdPartyProvidersImport_Manuell.MandantenDaten(s, faktoren1.Path_Import, faktoren1);
+				string anbieterName = gridView_Provider.GetFocusedRowCellValue("Provider").ToString();
+				thirdPartyProvidersImport_Manuell.MandantenDaten(anbieterName, faktorenKopie.Path_Import, faktorenKopie);
 			}
             else
             {
@@ -153,8 +153,8 @@ namespace TelroVo.Toolbox.DatenKonverter
 				if (gridView_Provider.GetFocusedRowCellValue("Provider") != null)
 				{
 					ThirdPartyProvidersImport thirdPartyProvidersImport_Manuell = new ThirdPartyProvidersImport();
-					string s = gridView_Provider.GetFocusedRowCellValue("Provider").ToString();
-					thirdPartyProvidersImport_Manuell.MandantenDaten(s, faktoren1.Path_Import, faktoren1);					
+					string anbieterName = gridView_Provider.GetFocusedRowCellValue("Provider").ToString();
+					thirdPartyProvidersImport_Manuell.MandantenDaten(anbieterName, faktorenKopie.Path_Import, faktorenKopie);					
 				}
 				else
 				{
