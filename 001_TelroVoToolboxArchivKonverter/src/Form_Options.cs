@@ -49,11 +49,10 @@ namespace TelroVo.Toolbox.ArchivKonverter
                     var provider = new ProviderCheckOptions();
                     provider.Provider = p.EmbeddedProvider()[i];
                     //Zuordnung Provider zu DLL 
-                    string[] array = p.NameDerKlasse.Split('.');
                     // Takes the fifth dot-separated segment of NameDerKlasse, so
                     // "A.B.C.D.Agenda.X" gives "Agenda". A name with fewer than five segments
                     // throws IndexOutOfRangeException here and aborts the constructor.
-                    string klasse = array[4];
+                    string klasse = p.NameDerKlasse.Split('.')[4];
                     provider.Klasse = klasse;
 
                     // Only these four class names get rows, compared case-insensitively. Providers
@@ -87,11 +86,10 @@ namespace TelroVo.Toolbox.ArchivKonverter
                 providerList = providerList.OrderBy(f => f.Provider).ToList();
 
                 // Anzahl Provider
-                int cnt_Provider = providerList.Count;
                 // Counts rows, not classes. Two classes with three and one embedded names give
                 // "Fremdanbieter - Anzahl: 4". With no matching rows this line is never reached,
                 // so the tab keeps its designer text "Fremdanbieter" and the grid stays unbound.
-                xtraTp_Provider.Text = "Fremdanbieter - Anzahl: " + cnt_Provider;
+                xtraTp_Provider.Text = "Fremdanbieter - Anzahl: " + providerList.Count;
 
                 // Gridcontrol 
                 this.gridControl_Options_Provider.DataSource = providerList;

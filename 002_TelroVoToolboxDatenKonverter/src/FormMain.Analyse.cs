@@ -135,7 +135,7 @@ namespace TelroVo.Toolbox.DatenKonverter
                         int day = Convert.ToDateTime(thirdPartyProvidersImport.ListeStammMandanten[0].WjEnde).Day;
                         int month = Convert.ToDateTime(thirdPartyProvidersImport.ListeStammMandanten[0].WjEnde).Month;
                         int year = Convert.ToDateTime(thirdPartyProvidersImport.ListeStammMandanten[0].WjEnde).Year;
-                        int wjMaxDay = DateTime.DaysInMonth(Convert.ToInt32(year), Convert.ToInt32(month));
+                        int wjMaxDay = DateTime.DaysInMonth(year, month);
                         if (day != wjMaxDay)
                         {
                             // The date is rebuilt as "d.M.yyyy" text, so Convert.ToDateTime parses
@@ -323,7 +323,7 @@ namespace TelroVo.Toolbox.DatenKonverter
                     // one digit longer, so lifting the person index to the ledger index keeps them
                     // at least one digit longer, e.g. ledger 6 (index 2) and person 5 (index 0)
                     // become 7 (index 2).
-                    if (Convert.ToInt32(comboBoxEdit_Skr_Laenge_Personen.SelectedIndex) <= Convert.ToInt32(comboBoxEdit_Skr_Laenge_Sachkonten.SelectedIndex))
+                    if (comboBoxEdit_Skr_Laenge_Personen.SelectedIndex <= comboBoxEdit_Skr_Laenge_Sachkonten.SelectedIndex)
                     {
                         comboBoxEdit_Skr_Laenge_Personen.SelectedIndex = comboBoxEdit_Skr_Laenge_Sachkonten.SelectedIndex;
                     }

@@ -176,8 +176,7 @@ namespace TelroVo.Toolbox.DatenKonverter
 				// Each selection builds a fresh chart object. Values from the previously chosen
 				// chart do not carry over.
 				Kontenrahmen_Alt = new Kontenrahmen();
-				int intSkrIndex = new int();
-				intSkrIndex = 0;
+				int intSkrIndex = 0;
 				intSkrIndex = Kontenrahmen_Alt.SearchSkr(intSkrIndex, comboBoxEdit_Mandant_Skr_Alt.EditValue.ToString());
 				int intAuswahl = Convert.ToInt32(comboBoxEdit_Mandant_Skr_Alt.EditValue); //Einlesen des entsprechenden SKR 
 				int intAuswahlSach = Convert.ToInt32(comboBoxEdit_Mandant_Laenge_Sachkonten.EditValue);
@@ -236,7 +235,7 @@ namespace TelroVo.Toolbox.DatenKonverter
 				comboBoxEdit_Skr_Laenge_Personen.SelectedIndex = comboBoxEdit_Mandant_Laenge_Personen.SelectedIndex;
 				// The target personal length index is never left below the general-ledger length
 				// index. If it is lower, it is raised to match.
-				if (Convert.ToInt32(comboBoxEdit_Skr_Laenge_Personen.SelectedIndex) <= Convert.ToInt32(comboBoxEdit_Skr_Laenge_Sachkonten.SelectedIndex))
+				if (comboBoxEdit_Skr_Laenge_Personen.SelectedIndex <= comboBoxEdit_Skr_Laenge_Sachkonten.SelectedIndex)
 				{
 					comboBoxEdit_Skr_Laenge_Personen.SelectedIndex = comboBoxEdit_Skr_Laenge_Sachkonten.SelectedIndex;
 				}
@@ -250,8 +249,7 @@ namespace TelroVo.Toolbox.DatenKonverter
 				// A fresh target chart is built on every change, so fields not set below come from
 				// this chart only.
 				Kontenrahmen_Neu = new Kontenrahmen();
-				int intSkrIndex = new int();
-				intSkrIndex = 0;
+				int intSkrIndex = 0;
 				intSkrIndex = Kontenrahmen_Neu.SearchSkr(intSkrIndex,comboBoxEdit_Skr_Skr_Standard.EditValue.ToString());
 			    int intAuswahl = Convert.ToInt32(comboBoxEdit_Skr_Skr_Standard.EditValue); //Einlesen des entsprechenden SKR 
                 int intAuswahlSach = Convert.ToInt32(comboBoxEdit_Skr_Laenge_Sachkonten.EditValue);
@@ -264,51 +262,39 @@ namespace TelroVo.Toolbox.DatenKonverter
 				switch (intAuswahlSach)
 				{
 					case 4:
-						double faktor = Kontenrahmen_Neu.Faktor1;
 						textEdit_Skr_Tdconv.EditValue = Kontenrahmen_Neu.SkrLaenge4.ToString();
 						break;
 					case 5:
-						double faktor2 = Kontenrahmen_Neu.Faktor2;
 						textEdit_Skr_Tdconv.EditValue = Kontenrahmen_Neu.SkrLaenge5.ToString();
 						break;
 					case 6:
-						double faktor3 = Kontenrahmen_Neu.Faktor3;
 						textEdit_Skr_Tdconv.EditValue = Kontenrahmen_Neu.SkrLaenge6.ToString();
 						break;
 					case 7:
-						double faktor4 = Kontenrahmen_Neu.Faktor4;
 						textEdit_Skr_Tdconv.EditValue = Kontenrahmen_Neu.SkrLaenge7.ToString();
 						break;
 					case 8:
-						double faktor5 = Kontenrahmen_Neu.Faktor5;
 						textEdit_Skr_Tdconv.EditValue = Kontenrahmen_Neu.SkrLaenge8.ToString();
 						break;
 					case 9:
-						double faktor6 = Kontenrahmen_Neu.Faktor6;
 						textEdit_Skr_Tdconv.EditValue = Kontenrahmen_Neu.SkrLaenge9.ToString();
 						break;
 					case 10:
-						double faktor7 = Kontenrahmen_Neu.Faktor7;
 						textEdit_Skr_Tdconv.EditValue = Kontenrahmen_Neu.SkrLaenge10.ToString();
 						break;
 					case 11:
-						double faktor8 = Kontenrahmen_Neu.Faktor8;
 						textEdit_Skr_Tdconv.EditValue = Kontenrahmen_Neu.SkrLaenge11.ToString();
 						break;
 					case 12:
-						double faktor9 = Kontenrahmen_Neu.Faktor9;
 						textEdit_Skr_Tdconv.EditValue = Kontenrahmen_Neu.SkrLaenge12.ToString();
 						break;
 					case 13:
-						double faktor10 = Kontenrahmen_Neu.Faktor10;
 						textEdit_Skr_Tdconv.EditValue = Kontenrahmen_Neu.SkrLaenge13.ToString();
 						break;
 					case 14:
-						double faktor11 = Kontenrahmen_Neu.Faktor11;
 						textEdit_Skr_Tdconv.EditValue = Kontenrahmen_Neu.SkrLaenge14.ToString();
 						break;
 					case 15:
-						double faktor12 = Kontenrahmen_Neu.Faktor12;
 						textEdit_Skr_Tdconv.EditValue = Kontenrahmen_Neu.SkrLaenge15.ToString();
 						break;
 				}

@@ -433,7 +433,7 @@ namespace TelroVo.Toolbox.DatenKonverter
             }
 
             folder_Dialog.Description = "Verzeichnis GDPdU auswählen";
-            // The dialog is only for choosing an existing export folder, so creating new folders
+            // The dialog is only for choosing an existing import folder, so creating new folders
             // is turned off.
             folder_Dialog.ShowNewFolderButton = false;
 

@@ -572,7 +572,7 @@ namespace TelroVo.Toolbox.DatenKonverter
             // the index is raised to match. Otherwise the label colour is cleared.
             if (faktoren.Vorab_Pruefung_Erledigt)
             {
-                if (Convert.ToInt32(comboBoxEdit_Skr_Laenge_Personen.SelectedIndex) < Convert.ToInt32(comboBoxEdit_Skr_Laenge_Sachkonten.SelectedIndex))
+                if (comboBoxEdit_Skr_Laenge_Personen.SelectedIndex < comboBoxEdit_Skr_Laenge_Sachkonten.SelectedIndex)
                 {
                     Lbl_Neu_Skr_Laenge_Personen.ForeColor = ColorTranslator.FromHtml("Red");
                     comboBoxEdit_Skr_Laenge_Personen.SelectedIndex = comboBoxEdit_Skr_Laenge_Sachkonten.SelectedIndex;

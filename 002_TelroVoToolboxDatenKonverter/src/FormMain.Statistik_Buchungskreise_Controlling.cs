@@ -327,7 +327,7 @@ namespace TelroVo.Toolbox.DatenKonverter
                     Buchungskreis.Dict_Buchungskreise_Umleitung = new SortedDictionary<string, int>();
                     // Encoding.Default is the system ANSI code page, so the file must be written
                     // in that code page for umlauts to read correctly.
-                    string[] Zeilen = File.ReadAllLines(f.FullName, Encoding.Default).ToList().ToArray();
+                    string[] Zeilen = File.ReadAllLines(f.FullName, Encoding.Default);
                     foreach (string item in Zeilen)
                     {
                         // Blank lines are skipped. A line without ';' has no new number and is

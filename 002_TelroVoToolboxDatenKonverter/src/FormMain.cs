@@ -98,7 +98,6 @@ namespace TelroVo.Toolbox.DatenKonverter
 
             // Faktoren
             faktoren = new Faktoren();
-            Buchungskreis buKr = new Buchungskreis();
             faktoren.Path_Import = PathImport;
             faktoren.Path_Export_Konvertierung = bar_Txt_Path_Export.EditValue.ToString();
             // Index 0 is Addison and index 1 is Akte. Any other index leaves WkSoftware as the new

@@ -54,8 +54,7 @@ namespace TelroVo.Toolbox.DatenKonverter
 					// Takes the fifth dot-separated segment of NameDerKlasse, so the name needs at
 					// least five segments or Split(...)[4] throws. For example, "A.B.C.D.E.F"
 					// gives "E".
-					string klasse = thirdPartyProvider.NameDerKlasse.Split('.')[4];
-					providerCheck.Klasse = klasse;
+					providerCheck.Klasse = thirdPartyProvider.NameDerKlasse.Split('.')[4];
 					providerCheck.Fibu = thirdPartyProvider.chk_Finanzbuchhaltung_Checked;
 					providerCheck.Anl = thirdPartyProvider.chk_Anlagenbuchhaltung_Checked;
 					providerCheck.Belege = thirdPartyProvider.Dokumente_Aufbereiten;
@@ -73,8 +72,7 @@ namespace TelroVo.Toolbox.DatenKonverter
 				// ProviderCheck properties on binding.
 				Init_gridControl_Provider();
 
-				int gesamZahl = providerChecks.Count;
-				groupControl_Manuell_Provider.Text = "Fremdanbieter prüfen - Anzahl " + gesamZahl;
+				groupControl_Manuell_Provider.Text = "Fremdanbieter prüfen - Anzahl " + providerChecks.Count;
 			}
 		}
 
@@ -146,10 +144,6 @@ namespace TelroVo.Toolbox.DatenKonverter
 			// nothing.
 			if (info.InRow || info.InRowCell)
 			{
-				if(info.Column!=null)
-				{
-					string colCaption = info.Column.GetCaption();
-				}
 				if (gridView_Provider.GetFocusedRowCellValue("Provider") != null)
 				{
 					ThirdPartyProvidersImport thirdPartyProvidersImport_Manuell = new ThirdPartyProvidersImport();

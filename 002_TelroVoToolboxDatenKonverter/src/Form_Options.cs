@@ -40,9 +40,7 @@ namespace TelroVo.Toolbox.DatenKonverter
             foreach (var item in thirdPartyProvidersImport.Providers)
             {
                 // An empty array adds no row for this class.
-                string[] Provider = item.EmbeddedProvider();
-
-                foreach (var name in Provider)
+                foreach (var name in item.EmbeddedProvider())
                 {
                     ProviderCheckOptions providerCheckOptions = new ProviderCheckOptions();
 
@@ -51,10 +49,7 @@ namespace TelroVo.Toolbox.DatenKonverter
                     // Klasse is the fifth dot-separated segment of NameDerKlasse, for example
                     // "A.B.C.D.E" gives "E". A name with fewer than five segments throws
                     // IndexOutOfRangeException.
-                    string[] clsName = item.NameDerKlasse.Split(new char[]{'.'});
-                    string clsName2 = clsName[4];
-
-                    providerCheckOptions.Klasse = clsName2;
+                    providerCheckOptions.Klasse = item.NameDerKlasse.Split(new char[]{'.'})[4];
                     providerCheckOptions.Fibu = item.chk_Finanzbuchhaltung_Checked;
                     providerCheckOptions.Debitoren = item.chk_Debitoren_Checked;
                     providerCheckOptions.Kreditoren = item.chk_Kreditoren_Checked;
@@ -77,10 +72,9 @@ namespace TelroVo.Toolbox.DatenKonverter
                 // OrderBy is stable, so equal provider names keep their enumeration order.
                 liste = liste.OrderBy(f => f.Provider).ToList();
 
-                int anzahlProvider = liste.Count;
                 // The count is the number of rows (provider names), not the number of provider
                 // classes.
-                this.xtraTp_Provider.Text = "Fremdanbieter - Anzahl: " + anzahlProvider;
+                this.xtraTp_Provider.Text = "Fremdanbieter - Anzahl: " + liste.Count;
 
                 this.gridControl_Options_Provider.DataSource = liste;
                 Init_gridControl_Options_Provider();
