@@ -6,7 +6,7 @@ namespace TelroVo.Toolbox.DatenKonverter {
         /// <summary>
         /// Assumes every control field already exists; this only sets properties and wiring.
         /// </summary>
-        private void InitializeComponentPart2() {
+        private void InitializeComponent_Einstellungen_Statistik() {
             this.repositoryItemDateEdit1.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
                 new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
             });

@@ -2,7 +2,7 @@ namespace TelroVo.Toolbox.DatenKonverter
 {
     public partial class FormMain : DevExpress.XtraEditors.XtraForm
     {
-        private void InitializeComponentPart4()
+        private void InitializeComponent_Kontenrahmen_Tabellen()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMain));
             this.comboBoxEdit_Skr_Laenge_Personen.Size = new System.Drawing.Size(53, 20);

@@ -8,7 +8,7 @@ namespace TelroVo.Toolbox.DatenKonverter {
         /// Form-level ResumeLayout and PerformLayout run last, after every child control finishes
         /// initialising.
         /// </summary>
-        private void InitializeComponentPart6() {
+        private void InitializeComponent_Layout() {
             groupControl_Statistik_Salden.PerformLayout();
 
             Tp_Statistik_Belege.ResumeLayout(false);

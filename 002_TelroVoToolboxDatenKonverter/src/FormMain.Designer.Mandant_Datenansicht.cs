@@ -11,7 +11,7 @@ namespace TelroVo.Toolbox.DatenKonverter
         /// <summary>
         /// Must stay last: its EndInit and ResumeLayout calls finish the control setup.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeComponent_Mandant_Datenansicht()
 #pragma warning restore IDE1006 // Naming Styles
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMain));

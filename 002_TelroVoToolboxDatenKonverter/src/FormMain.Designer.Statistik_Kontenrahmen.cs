@@ -18,7 +18,7 @@ namespace TelroVo.Toolbox.DatenKonverter
 		/// Lays out statistics pages and new chart-of-accounts settings; account range fields are
 		/// read-only with double-click handlers, and first-digit fields hold one character.
 		/// </summary>
-		private void InitializeComponentPart3()
+		private void InitializeComponent_Statistik_Kontenrahmen()
 		{
             //
             // Lbl_Statistik_Belege_Andere_Andere

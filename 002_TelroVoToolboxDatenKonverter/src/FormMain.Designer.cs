@@ -770,11 +770,11 @@ namespace TelroVo.Toolbox.DatenKonverter
             // repositoryItemDateEdit1
             // 
             this.repositoryItemDateEdit1.AutoHeight = false;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
+            this.InitializeComponent_Einstellungen_Statistik();
+            this.InitializeComponent_Statistik_Kontenrahmen();
+            this.InitializeComponent_Kontenrahmen_Tabellen();
+            this.InitializeComponent_Mandant_Datenansicht();
+            this.InitializeComponent_Layout();
         }
         #endregion
 
