@@ -399,8 +399,6 @@ namespace TelroVo.Toolbox.DatenKonverter
                 // Default minimum width for every column. It must stay before the branches so that
                 // BuKr's 50 and BEZEICHNUNG's 150 override it.
                 column.MinWidth = 80;
-                column.OptionsColumn.AllowEdit = false;
-                column.MinWidth = 80;
                 // Same exact, case-sensitive field name match as in the customer grid. Unmatched
                 // fields drop through to the hidden branch at the end.
                 if (column.FieldName.Equals("BuKr"))
