@@ -200,10 +200,10 @@ namespace TelroVo.Toolbox.DatenKonverter
             {
                 // Picks the factor from the difference between the new length and the old client's
                 // length. The factor number is Skr_Neu_Skr_Laenge_Personen minus 4 minus the
-                // old-length SelectedIndex, and it never goes below Faktor1. For example, new length 9 with old index 2
-                // gives Faktor3, and new length 9 with old index 4 or higher gives Faktor1. A
-                // negative SelectedIndex, meaning nothing is selected, also falls through to
-                // Faktor1.
+                // old-length SelectedIndex, and it never goes below Faktor1. For example, new
+                // length 9 with old index 2 gives Faktor3, and new length 9 with old index 4 or
+                // higher gives Faktor1. A negative SelectedIndex, meaning nothing is selected,
+                // also falls through to Faktor1.
                 switch (Skr_Neu_Skr_Laenge_Personen)
                 {
                     case 5:

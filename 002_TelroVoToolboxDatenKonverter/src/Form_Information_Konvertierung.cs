@@ -363,8 +363,9 @@ namespace TelroVo.Toolbox.DatenKonverter
             gridView_Hinweis_Buchungen.OptionsView.ShowGroupedColumns = true;
 
             // Like the redirect check, this reads the first group of the Abgelehnt grouping set in
-            // the loop above, which the descending order puts on rejected entries. Convert.ToBoolean turns the group value
-            // into the rejected flag, and true aborts the run.
+            // the loop above, which the descending order puts on rejected entries.
+            // Convert.ToBoolean turns the group value into the rejected flag, and true aborts the
+            // run.
             if (Convert.ToBoolean(gridView_Hinweis_Buchungen.GetGroupRowValue(0)))
             {
                 AllesOk = false;
